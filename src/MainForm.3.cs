@@ -50,6 +50,8 @@ namespace solvinex
             MainTab.Width = ClientSize.Width;
             // The whole tab area starts disabled, so no editing control accepts input yet.
             MainTab.Enabled = false;
+            // DisplayRectangle and RowCount below need each TabControl's handle, which Windows creates when they are read and Mono does not.
+            foreach (TabControl tab in new TabControl[] { MainTab, P1_Tab, P2_Tab, P3_Tab, P4_1_Tab, P5_Tab }) { System.IntPtr handle = tab.Handle; }
             // よくデータを弄るようであれば実行ファイルの形式ではなくプロジェクト扱いにして
             // TabControlをドラッグアンドドロップ等で修正してしまうのが楽かも。(その際はDesigner.csも修正しておきましょう)
 

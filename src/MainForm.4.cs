@@ -5,18 +5,6 @@ using System.Windows.Forms;
 
 namespace solvinex {
 	public partial class MainForm : Form {
-		public bool SearchFormShow {
-			get;
-			set;
-		}
-		/// <summary>
-		/// Zero-based slot number; ChengeSaveDataNo turns it into the byte offset of that slot.
-		/// </summary>
-		public long NowSaveDataNo {
-			get;
-			set;
-		}
-
 		/// <summary>
 		/// Rereads the scenario file from its stored path at the slot held in NowSaveDataNo.
 		/// Nothing is read while no scenario path is stored. On a failed read the file is closed

@@ -27,6 +27,8 @@ namespace solvinex
 
             // セーブデータのファイルパスをフォームクラスから受け取る
             ScenarioSaveData.SaveDataFilePath = filePath;
+            // 選択中のセーブデータ番号の位置が、設定された開始位置に来るようにデータを配置する
+            ScenarioSaveData.WorkFileDataStartAddress = scenarioDataStartAddress - NowSaveDataNoStart;
 
             // 操作用のワークファイルを作成
             if (ScenarioSaveData.CreateWorkFile() == false)

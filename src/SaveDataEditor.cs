@@ -64,6 +64,20 @@ namespace solvinex
 				public const long DT_Pilot3       	= 0x9C3C;
 				public const long DT_Pilot4       	= 0x9C40;
 			}
+
+			/// <summary>
+			/// Collection flags of the system data, one byte each, as placed in the system work
+			/// file. The game's own offsets are not known; these are placeholders.
+			/// </summary>
+			public static class SystemDataAddress
+			{
+				public const long RobotComp		= 0x1000;
+				public const long CharacterComp	= 0x1001;
+				public const long WordComp		= 0x1002;
+				public const long SoundComp		= 0x1003;
+				public const long DemoComp		= 0x1004;
+				public const long ScenarioComp	= 0x1005;
+			}
 		}
 	}
 }
