@@ -1,9 +1,9 @@
 /*
  * Stand-in for comdlg32.dll's GetOpenFileName, called by CommonDialog.OpenFileDialog
  * (App.config maps comdlg32.dll to this library). On the terminal it prints the dialog's
- * title and filter, lists the files of the current folder that the selected filter's
- * patterns match, and reads one path from standard input into lpstrFile. An empty line or
- * the end of input is a cancel and returns 0.
+ * title and filter, lists the files of the current folder that the filter's patterns
+ * match, and reads one path from standard input into lpstrFile. An empty line or the end
+ * of input is a cancel and returns 0.
  */
 #include <stdio.h>
 #include <string.h>
@@ -45,28 +45,25 @@ static int matches(const char *patterns, const char *name)
 
 int GetOpenFileName(OpenFileName *ofn)
 {
-    /* The filter is pairs of "text\0patterns\0", ended by an empty text. */
-    const char *text = ofn->lpstrFilter, *patterns = "*";
-    char line[4096];
+    /* Mono passes lpstrFilter only up to its first '\0': the first filter's text, whose
+       patterns stand in its parentheses, as in "All (*.psu;*.mem)". */
+    const char *filter = ofn->lpstrFilter ? ofn->lpstrFilter : "";
+    const char *open = strchr(filter, '('), *close = open ? strchr(open, ')') : NULL;
+    char patterns[1024] = "*", line[4096];
     size_t length;
-    int index = 1;
     DIR *dir;
     struct dirent *entry;
 
-    fprintf(stderr, "%s\n", ofn->lpstrTitle ? ofn->lpstrTitle : "");
-    while (text && *text) {
-        const char *pattern = text + strlen(text) + 1;
-        fprintf(stderr, "%c %d: %s %s\n", index == ofn->nFilterIndex ? '*' : ' ', index, text, pattern);
-        if (index == ofn->nFilterIndex) patterns = pattern;
-        text = pattern + strlen(pattern) + 1;
-        index++;
-    }
+    if (open && close)
+        snprintf(patterns, sizeof patterns, "%.*s", (int)(close - open - 1), open + 1);
+    fprintf(stderr, "%s\n%s\n", ofn->lpstrTitle ? ofn->lpstrTitle : "", filter);
     dir = opendir(".");
     while (dir && (entry = readdir(dir)) != NULL)
         if (matches(patterns, entry->d_name)) fprintf(stderr, "  %s\n", entry->d_name);
     if (dir) closedir(dir);
     fprintf(stderr, "File: ");
 
+    clearerr(stdin); /* each dialog reads afresh, even after an earlier end of input */
     if (!fgets(line, sizeof line, stdin)) return 0;
     length = strcspn(line, "\r\n");
     line[length] = '\0';
