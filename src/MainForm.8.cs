@@ -46,7 +46,7 @@ namespace solvinex
         void P5_1_Clear2_TextChanged(object sender, EventArgs e)
         {
 
-            SaveDataEdit.DataSet.Clear2 = SaveDataEdit.IsNumericTextBox(P5_1_Clear1, SaveDataEdit.DataSet.Clear2, 99, 0);
+            SaveDataEdit.DataSet.Clear2 = SaveDataEdit.IsNumericTextBox(P5_1_Clear2, SaveDataEdit.DataSet.Clear2, 99, 0);
 
         }
         /// <summary>
@@ -55,7 +55,7 @@ namespace solvinex
         void P5_1_Clear3_TextChanged(object sender, EventArgs e)
         {
 
-            SaveDataEdit.DataSet.Clear3 = SaveDataEdit.IsNumericTextBox(P5_1_Clear2, SaveDataEdit.DataSet.Clear3, 99, 0);
+            SaveDataEdit.DataSet.Clear3 = SaveDataEdit.IsNumericTextBox(P5_1_Clear3, SaveDataEdit.DataSet.Clear3, 99, 0);
 
         }
         /// <summary>
