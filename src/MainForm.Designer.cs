@@ -389,7 +389,6 @@ namespace solvinex
                 this.toolStripSeparator1,
                 this.AboutButton});
             this.MainToolStrip.Font = new System.Drawing.Font("ＭＳ ゴシック", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.MainToolStrip.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.Flow;
             this.MainToolStrip.Location = new System.Drawing.Point(0, 0);
             this.MainToolStrip.Name = "MainToolStrip";
             this.MainToolStrip.Size = new System.Drawing.Size(350, 25);
@@ -636,6 +635,7 @@ namespace solvinex
                 this.AutoRun_Pilot06});
             this.AutoRun_Pilot.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.AutoRun_Pilot.Enabled = false;
+            this.AutoRun_Pilot.Overflow = System.Windows.Forms.ToolStripItemOverflow.Always;
             this.AutoRun_Pilot.Name = "AutoRun_Pilot";
             this.AutoRun_Pilot.Text = "机師";
             this.AutoRun_Pilot.ButtonClick += new System.EventHandler(this.AutoRun_Pilot_ButtonClick);
@@ -692,6 +692,7 @@ namespace solvinex
                 this.AutoRun_APilot06});
             this.AutoRun_APilot.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.AutoRun_APilot.Enabled = false;
+            this.AutoRun_APilot.Overflow = System.Windows.Forms.ToolStripItemOverflow.Always;
             this.AutoRun_APilot.Name = "AutoRun_APilot";
             this.AutoRun_APilot.Text = "全机師";
             this.AutoRun_APilot.ButtonClick += new System.EventHandler(this.AutoRun_APilot_ButtonClick);
@@ -743,6 +744,7 @@ namespace solvinex
                 this.AutoRun_MoneyParts2});
             this.AutoRun_MoneyParts.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.AutoRun_MoneyParts.Enabled = false;
+            this.AutoRun_MoneyParts.Overflow = System.Windows.Forms.ToolStripItemOverflow.Always;
             this.AutoRun_MoneyParts.Name = "AutoRun_MoneyParts";
             this.AutoRun_MoneyParts.Text = "資金";
             this.AutoRun_MoneyParts.ButtonClick += new System.EventHandler(this.AutoRun_MoneyParts_ButtonClick);
@@ -764,17 +766,20 @@ namespace solvinex
             this.AutoRunButton6.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.AutoRunButton6.Enabled = false;
             this.AutoRunButton6.Visible = false;
+            this.AutoRunButton6.Overflow = System.Windows.Forms.ToolStripItemOverflow.Always;
             this.AutoRunButton6.Name = "AutoRunButton6";
             this.AutoRunButton6.Text = "AutoRun";
             // 
             // toolStripSeparator7
             // 
             this.toolStripSeparator7.Name = "toolStripSeparator7";
+            this.toolStripSeparator7.Overflow = System.Windows.Forms.ToolStripItemOverflow.Always;
             // 
             // SystemDataButton
             // 
             this.SystemDataButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.SystemDataButton.CheckOnClick = true;
+            this.SystemDataButton.Overflow = System.Windows.Forms.ToolStripItemOverflow.Always;
             this.SystemDataButton.Name = "SystemDataButton";
             this.SystemDataButton.Text = "系統設置修改\0\0\0";
             this.SystemDataButton.Click += new System.EventHandler(this.SystemDataButton_Click);
@@ -782,11 +787,13 @@ namespace solvinex
             // toolStripSeparator1
             // 
             this.toolStripSeparator1.Name = "toolStripSeparator1";
+            this.toolStripSeparator1.Overflow = System.Windows.Forms.ToolStripItemOverflow.Always;
             // 
             // AboutButton
             // 
             this.AboutButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.AboutButton.CheckOnClick = true;
+            this.AboutButton.Overflow = System.Windows.Forms.ToolStripItemOverflow.Always;
             this.AboutButton.Name = "AboutButton";
             this.AboutButton.Text = "關於";
             this.AboutButton.Click += new System.EventHandler(this.AboutButton_Click);
@@ -959,7 +966,6 @@ namespace solvinex
             // 
             // P1_UnitList
             // 
-            this.P1_UnitList.ItemHeight = 12;
             this.P1_UnitList.Name = "P1_UnitList";
             this.P1_UnitList.Size = new System.Drawing.Size(120, 16);
             this.P1_UnitList.TabIndex = 4;
@@ -1132,7 +1138,6 @@ namespace solvinex
             // 
             // P1_2_BukiList
             // 
-            this.P1_2_BukiList.ItemHeight = 12;
             this.P1_2_BukiList.Name = "P1_2_BukiList";
             this.P1_2_BukiList.Size = new System.Drawing.Size(120, 16);
             this.P1_2_BukiList.TabIndex = 3;
@@ -1157,7 +1162,6 @@ namespace solvinex
             // 
             // P1_3_KansoBukiList
             // 
-            this.P1_3_KansoBukiList.ItemHeight = 12;
             this.P1_3_KansoBukiList.Name = "P1_3_KansoBukiList";
             this.P1_3_KansoBukiList.Size = new System.Drawing.Size(120, 16);
             this.P1_3_KansoBukiList.TabIndex = 1;
@@ -1384,7 +1388,6 @@ namespace solvinex
             // 
             // P2_1_KansouBukiList
             // 
-            this.P2_1_KansouBukiList.ItemHeight = 12;
             this.P2_1_KansouBukiList.Name = "P2_1_KansouBukiList";
             this.P2_1_KansouBukiList.Size = new System.Drawing.Size(120, 16);
             this.P2_1_KansouBukiList.TabIndex = 2;
@@ -1469,7 +1472,6 @@ namespace solvinex
             // 
             // P2_2_TamaList
             // 
-            this.P2_2_TamaList.ItemHeight = 12;
             this.P2_2_TamaList.Name = "P2_2_TamaList";
             this.P2_2_TamaList.Size = new System.Drawing.Size(120, 16);
             this.P2_2_TamaList.TabIndex = 1;
@@ -1766,7 +1768,6 @@ namespace solvinex
             // 
             // P2_3_SozaiList
             // 
-            this.P2_3_SozaiList.ItemHeight = 12;
             this.P2_3_SozaiList.Name = "P2_3_SozaiList";
             this.P2_3_SozaiList.Size = new System.Drawing.Size(120, 16);
             this.P2_3_SozaiList.TabIndex = 0;
@@ -1880,7 +1881,6 @@ namespace solvinex
             // 
             // P3_PilotList
             // 
-            this.P3_PilotList.ItemHeight = 12;
             this.P3_PilotList.Name = "P3_PilotList";
             this.P3_PilotList.Size = new System.Drawing.Size(120, 16);
             this.P3_PilotList.TabIndex = 4;
@@ -2383,7 +2383,7 @@ namespace solvinex
             this.P4_Tab_P2.Name = "P4_Tab_P2";
             this.P4_Tab_P2.Size = new System.Drawing.Size(342, 299);
             this.P4_Tab_P2.TabIndex = 1;
-            this.P4_Tab_P2.Text = "-";
+            this.P4_Tab_P2.Text = "芯片";
             this.P4_Tab_P2.UseVisualStyleBackColor = true;
             // 
             // P4_1_Line2_1
@@ -2414,7 +2414,6 @@ namespace solvinex
             // 
             // P4_2_PartsList
             // 
-            this.P4_2_PartsList.ItemHeight = 12;
             this.P4_2_PartsList.Name = "P4_2_PartsList";
             this.P4_2_PartsList.Size = new System.Drawing.Size(120, 16);
             this.P4_2_PartsList.TabIndex = 0;
@@ -2515,7 +2514,7 @@ namespace solvinex
             this.P5_Tab_P2.Name = "P5_Tab_P2";
             this.P5_Tab_P2.Size = new System.Drawing.Size(342, 299);
             this.P5_Tab_P2.TabIndex = 1;
-            this.P5_Tab_P2.Text = "-";
+            this.P5_Tab_P2.Text = "シナリオ";
             this.P5_Tab_P2.UseVisualStyleBackColor = true;
             // 
             // P5_Line1_1

@@ -33,9 +33,12 @@ namespace solvinex
         // 設定ファイルで指定された、作業用ファイル内のシナリオデータ開始位置
         private long scenarioDataStartAddress = 0;
 
+        /// <summary>
+        /// The game title for window titles, without the terminating '\0' it is stored with.
+        /// </summary>
         public string GetGameTitle()
         {
-            return ScenarioSaveData.GameTitle;
+            return ScenarioSaveData.GameTitle.TrimEnd('\0');
         }
 
         /// <summary>
