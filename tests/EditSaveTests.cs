@@ -52,6 +52,27 @@ namespace solvinex.Tests
         }
 
         [Fact]
+        public void FlagsReadAsTwoAreLeftInTheFileAsTheyWere()
+        {
+            byte[] entry = ScenarioOpenTests.Scenario();
+            Drive.Put(entry, 76342, 4, 1);         // all BGM off
+            Drive.Put(entry, 76728, 0xF1, 1);      // both special scenario bits, beside other bits
+            Drive.Put(entry, 76732, 0x01, 1);
+            Drive.Put(entry, 76632, 1, 1);         // difficulty other than 2
+            string path = Drive.Raw("BISLPS-25733OGS000", entry);
+            using (MainForm form = Drive.Start())
+            {
+                Drive.OpenThroughDialog(form, path);
+                Assert.True(form.P5_1_AllBGMOff.Checked);
+                Assert.True(form.P5_1_Special15.Checked);
+                form.P5_1_AllBGMOff.Checked = false;
+                form.P5_1_Special15.Checked = false;
+                form.SaveButton.PerformClick();
+            }
+            Assert.Equal(entry, File.ReadAllBytes(path));
+        }
+
+        [Fact]
         public void NumberBoxesRefuseLettersAndValuesOutOfRange()
         {
             using (MainForm form = Drive.Start())

@@ -20,6 +20,25 @@ namespace solvinex.Tests
         }
 
         [Fact]
+        public void SettingsWithAValueMissingAreReportedAtStart()
+        {
+            string ini = System.IO.Path.Combine(Drive.Folder, "solvinex.ini");
+            string shipped = System.IO.File.ReadAllText(ini);
+            try
+            {
+                System.IO.File.WriteAllText(ini, shipped.Replace("DataSize=8192", ""));
+                MainForm form = null;
+                // The settings message, then the mask message: without settings there is no mask path.
+                Assert.Equal(new[] { "Error", "Error" }, Drive.WithDialogs(() => form = new MainForm(), null));
+                form.Dispose();
+            }
+            finally
+            {
+                System.IO.File.WriteAllText(ini, shipped);
+            }
+        }
+
+        [Fact]
         public void SystemDataButtonSwitchesToTheSystemTabAndBack()
         {
             using (MainForm form = Drive.Start())
