@@ -109,7 +109,8 @@ namespace solvinex
 
         /// <summary>
         /// Bits are numbered from 1 at the least significant end of the byte. A startbit of 0 is
-        /// treated as 1, and a value above 8 returns "". The field comes back as a hex byte.
+        /// treated as 1, and a value above 8 returns "". The bytes are read little-endian, so a
+        /// field may run on into the next byte. The field comes back as hex, high byte first.
         /// </summary>
         public static string ReadBitsString(BinaryReader readFile, long address, long startbit, long getbitsLength)
         {
@@ -153,7 +154,7 @@ namespace solvinex
 
                     for (i = 0; i < bytes.GetLength(0); i++)
                     {
-                        bitString = Convert.ToString(bytes[i], 2).PadLeft(8, '0');
+                        bitString = Convert.ToString(bytes[i], 2).PadLeft(8, '0') + bitString;
                     }
                     // Counting from the right, this skips the startbit bits below the field
                     // (startbit is already reduced by one) and takes getbitsLength bits. For
@@ -164,7 +165,7 @@ namespace solvinex
                     bitString = bitString.PadLeft(bitString.Length + (8 - (bitString.Length % 8)), '0');
                     for (j = 0; j < bitString.Length; j = j + 8)
                     {
-                        byteData =  Convert.ToByte(bitString.Substring((int)j, 8), 2).ToString("X2");
+                        byteData = byteData + Convert.ToByte(bitString.Substring((int)j, 8), 2).ToString("X2");
                     }
                 }
                 catch
@@ -316,10 +317,11 @@ namespace solvinex
 
 
         /// <summary>
-        /// Read-modify-write of a bit field. It reads the byte holding the field, replaces the
-        /// setbitsLength bits above the lowest startbit-1 bits with the low bits of the hex value,
-        /// keeps the other bits and writes the byte back. For file byte 10110100, startbit 3,
-        /// length 4 and value "05", the result is 10 0101 00, written as "94".
+        /// Read-modify-write of a bit field. It reads the bytes holding the field, in the byte order
+        /// that Order writes, replaces the setbitsLength bits above the lowest startbit-1 bits with
+        /// the low bits of the hex value, keeps the other bits and writes the bytes back. For file
+        /// byte 10110100, startbit 3, length 4 and value "05", the result is 10 0101 00, written
+        /// as "94".
         /// </summary>
         public static bool WriterBitsString(BinaryWriter writerFile, BinaryReader readFile, long address, long startbit, long setbitsLength, string writerBytesString, int Order)
         {
@@ -372,7 +374,7 @@ namespace solvinex
                     //文字列をバイナリデータとで格納
                     for (i = 0; i < bytes.GetLength(0); i++)
                     {
-                        fileString = Convert.ToString(bytes[i], 2).PadLeft(8, '0');
+                        fileString = (Order == 0) ? Convert.ToString(bytes[i], 2).PadLeft(8, '0') + fileString : fileString + Convert.ToString(bytes[i], 2).PadLeft(8, '0');
                     }
 
                     bytes = new byte[writerBytesString.Length / 2];
@@ -384,12 +386,12 @@ namespace solvinex
                     }
                     for (k = 0; k < bytes.GetLength(0); k++)
                     {
-                        writerBits1String = Convert.ToString(bytes[k], 2).PadLeft(8, '0');
+                        writerBits1String = writerBits1String + Convert.ToString(bytes[k], 2).PadLeft(8, '0');
                     }
 
                     // Takes the low setbitsLength bits of the new value: "05" (00000101) with
                     // length 4 gives "0101".
-                    writerBits1String = writerBits1String.Substring(fileString.Length - (int)setbitsLength, (int)setbitsLength); //最初のsetbitsLength分のビットを取得
+                    writerBits1String = writerBits1String.Substring(writerBits1String.Length - (int)setbitsLength, (int)setbitsLength); //最初のsetbitsLength分のビットを取得
                     if (startbit > 0)
                     {
                         // Keeps the original bits below the field; with startbit 3 these are the
@@ -407,7 +409,7 @@ namespace solvinex
                     //上記の方法で取得した値をStringで16進数で返します。
                     for (l = 0; l < writerBits2String.Length; l = l + 8)
                     {
-                        writerBits3String = Convert.ToByte(writerBits2String.Substring((int)l, 8), 2).ToString("X2");
+                        writerBits3String = writerBits3String + Convert.ToByte(writerBits2String.Substring((int)l, 8), 2).ToString("X2");
                     }
 
                     OKNG = WriterBytesString(writerFile, address, writerBits3String, Order);
