@@ -124,6 +124,7 @@ namespace solvinex {
 						}
 						searchForm.P3_KansoBukiNameSearchKey.Enabled = false;
 						searchForm.P3_KansoBukiNameListOG1.Enabled = false;
+						searchForm.P3_KansoBukiNameListOG2.Enabled = false;
 						searchForm.P3_KansoBukiChengeButton.Enabled = false;
 						searchForm.P4_PilotNameSearchKey.Enabled = false;
 						searchForm.P4_PilotNameList.Enabled = false;
@@ -464,8 +465,8 @@ namespace solvinex {
 				dataEnable[11] = SystemDataButton.Enabled;
 				dataEnable[12] = MainTab.Enabled;
 				if (SearchFormShow) {
-					aboutEnable[13] = searchForm.SearchToolStrip.Enabled;
-					aboutEnable[14] = searchForm.SearchTab.Enabled;
+					dataEnable[13] = searchForm.SearchToolStrip.Enabled;
+					dataEnable[14] = searchForm.SearchTab.Enabled;
 				}
 				OpenFileButton.Enabled = sysDataEnable[0];
 				ReLoadButton.Enabled = sysDataEnable[1];
@@ -520,8 +521,8 @@ namespace solvinex {
 				if (SearchFormShow) {
 					sysDataEnable[13] = searchForm.SearchToolStrip.Enabled;
 					sysDataEnable[14] = searchForm.SearchTab.Enabled;
-					searchForm.SearchToolStrip.Enabled = aboutEnable[13];
-					searchForm.SearchTab.Enabled = aboutEnable[14];
+					searchForm.SearchToolStrip.Enabled = dataEnable[13];
+					searchForm.SearchTab.Enabled = dataEnable[14];
 				}
 				MainTab.Visible = true;
 				SystemTab.Visible = false;

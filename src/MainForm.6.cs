@@ -597,7 +597,7 @@ namespace solvinex
             // The level is entered as 1 to 3 and stored one lower, 0 to 2. An entry of 1 is stored
             // as 0.
             this.SaveDataEdit.DataSet.TamaDataSet[this.P2_2_TamaList.SelectedIndex].TokusyuLv = (byte)(this.SaveDataEdit.IsNumericTextBox(this.P2_2_2_TokusyuLv,
-                                                                                                                                         this.SaveDataEdit.DataSet.TamaDataSet[this.P2_2_TamaList.SelectedIndex].TokusyuLv,
+                                                                                                                                         this.SaveDataEdit.DataSet.TamaDataSet[this.P2_2_TamaList.SelectedIndex].TokusyuLv + 1,
                                                                                                                                          (byte)3,
                                                                                                                                          (byte)1) -1);
         }

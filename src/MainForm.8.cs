@@ -433,6 +433,11 @@ namespace solvinex
         /// </summary>
         void AutoRun_Unit07_Click(object sender, EventArgs e)//ＥＮ
         {
+            if (SaveDataEdit.DataSet.UnitDataSet[P1_UnitList.SelectedIndex].DT_UnitFlag != 1)
+            {
+                return;
+
+            }
             SaveDataEdit.Autrun(6, P1_UnitList.SelectedIndex);
 
             int a;
@@ -667,8 +672,10 @@ namespace solvinex
             Cursor = Cursors.WaitCursor;
             for (int i = 0; i < SaveDataEdit.DataSet.UnitDataSet.GetLongLength(0); i++)
             {
-
-                SaveDataEdit.Autrun(6, i);
+                if (SaveDataEdit.DataSet.UnitDataSet[i].DT_UnitFlag == 1)
+                {
+                    SaveDataEdit.Autrun(6, i);
+                }
             }
             int a;
             a = P1_UnitList.SelectedIndex;

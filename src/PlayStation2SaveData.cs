@@ -252,7 +252,9 @@ namespace solvinex
 					// OpenOrCreate does not truncate, which is why the old work file is deleted
 					// first. Otherwise a longer leftover file would keep its tail and fail the
 					// exact length check in SaveWorkFile.
-					FileStream workFile				= new System.IO.FileStream(WorkFilePath, System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.ReadWrite, System.IO.FileShare.ReadWrite);
+					FileStream workFile;
+					try { workFile = new System.IO.FileStream(WorkFilePath, System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.ReadWrite, System.IO.FileShare.ReadWrite); }
+					catch { inputdataReader.Close(); return returnFlag; }
 					BinaryWriter workWriter			= new System.IO.BinaryWriter(workFile);
 
 					//作業用ファイルの作成とそのデータのバイト取得
@@ -359,7 +361,9 @@ namespace solvinex
 					BinaryReader workReader		= new System.IO.BinaryReader(workFile);
 					// Both files are held with FileShare.None during the write-back, so nothing
 					// else can open them until they are closed.
-					FileStream saveDataFile		= new System.IO.FileStream(SaveDataFilePath, System.IO.FileMode.Open, System.IO.FileAccess.ReadWrite, System.IO.FileShare.None);
+					FileStream saveDataFile;
+					try { saveDataFile = new System.IO.FileStream(SaveDataFilePath, System.IO.FileMode.Open, System.IO.FileAccess.ReadWrite, System.IO.FileShare.None); }
+					catch { workReader.Close(); return returnFlag; }
 					BinaryWriter saveDataWriter	= new System.IO.BinaryWriter(saveDataFile);
 					try
 					{
@@ -468,7 +472,7 @@ namespace solvinex
 							// entry header and points at the data.
 							if(
 								(fileSize == DataSize) &&
-								(fileName.Substring(0, DataName.Length) == DataName)
+								(fileName.StartsWith(DataName, StringComparison.Ordinal))
 							)
 							{
 								EditPS2FileName		= fileName;
@@ -608,7 +612,7 @@ namespace solvinex
 					{
 						if(
 							(fileSize == DataSize) &&
-							(fileName.Substring(0, DataName.Length) == DataName)
+							(fileName.StartsWith(DataName, StringComparison.Ordinal))
 						)
 						{
 							fileNameAddress		= currentAddress + System.Convert.ToInt64(BinaryFileHandler.ReadBytesString(saveDataReader, currentAddress, 2, 0), 16);
@@ -616,8 +620,13 @@ namespace solvinex
 							break;
 						}
 					}
-					//次のファイルへ移動
-					currentAddress = currentAddress + System.Convert.ToInt64(BinaryFileHandler.ReadBytesString(saveDataReader, currentAddress, 2, 0), 16) + fileSize;
+					//次のファイルへ移動（ヘッダ長もサイズも0の空き領域からは先へ進めないので終了）
+					long nextAddress = currentAddress + System.Convert.ToInt64(BinaryFileHandler.ReadBytesString(saveDataReader, currentAddress, 2, 0), 16) + fileSize;
+					if(nextAddress == currentAddress)
+					{
+						break;
+					}
+					currentAddress = nextAddress;
 				}
 			}
 			catch{}
@@ -683,7 +692,7 @@ namespace solvinex
 					{
 						if(
 							(fileSize == DataSize) &&
-							(fileName.Substring(0, DataName.Length) == DataName)
+							(fileName.StartsWith(DataName, StringComparison.Ordinal))
 						)
 						{
 							fileNameAddress		= currentAddress + System.Convert.ToInt64(BinaryFileHandler.ReadBytesString(saveDataReader, currentAddress, 2, 0), 16);
@@ -691,8 +700,13 @@ namespace solvinex
 							break;
 						}
 					}
-					//次のファイルへ移動
-					currentAddress = currentAddress + System.Convert.ToInt64(BinaryFileHandler.ReadBytesString(saveDataReader, currentAddress, 2, 0), 16) + fileSize;
+					//次のファイルへ移動（ヘッダ長もサイズも0の空き領域からは先へ進めないので終了）
+					long nextAddress = currentAddress + System.Convert.ToInt64(BinaryFileHandler.ReadBytesString(saveDataReader, currentAddress, 2, 0), 16) + fileSize;
+					if(nextAddress == currentAddress)
+					{
+						break;
+					}
+					currentAddress = nextAddress;
 				}
 			}
 			catch{}

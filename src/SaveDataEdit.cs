@@ -390,7 +390,7 @@ namespace solvinex
             }
 
             FileStream fileStream1 = new FileStream(maskFilePath, FileMode.Open,
-                FileAccess.ReadWrite, FileShare.ReadWrite);
+                FileAccess.Read, FileShare.ReadWrite);
             BinaryReader fileReader1 = new BinaryReader(fileStream1);
 
             FileStream fileStream2 = new FileStream(filePath, FileMode.Open,

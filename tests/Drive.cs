@@ -178,7 +178,10 @@ namespace solvinex.Tests
             psu.Write(header, 0, header.Length);
         }
 
-        /// <summary>A .mem or .dm2 export: its lead-in, then entries of an 80-byte header and data.</summary>
+        /// <summary>
+        /// A .mem or .dm2 export: its lead-in, then entries of an 80-byte header and data. A null
+        /// name writes its data with no header, as free space.
+        /// </summary>
         public static string Card(string name, bool dm2, params object[] files)
         {
             MemoryStream card = new MemoryStream();
@@ -190,6 +193,7 @@ namespace solvinex.Tests
             for (int i = 0; i < files.Length; i += 2)
             {
                 byte[] data = (byte[])files[i + 1];
+                if (files[i] == null) { card.Write(data, 0, data.Length); continue; }
                 byte[] header = new byte[80];
                 header[0] = 80;
                 Encoding.ASCII.GetBytes((string)files[i]).CopyTo(header, 2);

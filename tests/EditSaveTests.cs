@@ -89,6 +89,9 @@ namespace solvinex.Tests
                 Assert.Equal("-300", form.P2_2_1_Kougeki.Text);
                 form.P2_2_TamaName.Text = "あいうえおかきくけこさ";     // 22 bytes, 20 fit
                 Assert.Equal("あいうえおかきくけこ", edit.DataSet.TamaDataSet[0].Name);
+                form.P2_2_2_TokusyuLv.Text = "x";                   // shown from 1, stored from 0
+                Assert.Equal("1", form.P2_2_2_TokusyuLv.Text);
+                Assert.Equal(0, edit.DataSet.TamaDataSet[0].TokusyuLv);
             }
         }
 
