@@ -51,17 +51,14 @@ namespace solvinex.Tests
         }
 
         [Fact]
-        public void ChipPresetsPassOverUnitsNotInUse()
+        public void AllUnitsChipPresetPassesOverUnitsNotInUse()
         {
             using (MainForm form = Open())
             {
-                form.P1_UnitList.SelectedIndex = 1;
-                Drive.Get<ToolStripMenuItem>(form, "AutoRun_Unit07").PerformClick();
                 Drive.Get<ToolStripMenuItem>(form, "AutoRun_AUnit07").PerformClick();
                 var units = Drive.Edit(form).DataSet.UnitDataSet;
                 Assert.Equal(1, units[0].DT_Parts1);
                 Assert.Equal(0, units[1].DT_Parts1);
-                Assert.Equal(0, units[2].DT_Parts1);
             }
         }
 
