@@ -11,15 +11,6 @@ namespace solvinex
         //イベント処理メソッド
 
 		//
-		//「対象セーブデータ」の「採掘量」欄で値の変更があった時の処理
-		void P2_3_SozaiCount_TextChanged(object sender, EventArgs e)
-		{
-			// Material counts are bytes from 0 to 99, indexed by the selected material. A material
-			// must be selected first.
-			SaveDataEdit.DataSet.Sozai[P2_3_SozaiList.SelectedIndex] = SaveDataEdit.IsNumericTextBox(P2_3_SozaiCount, SaveDataEdit.DataSet.Sozai[P2_3_SozaiList.SelectedIndex], (byte)99, (byte)0);
-		}
-
-		//
 		//「パイロットデータ」タブの表示を制御する処理
 		void P3_Tab_SelectedIndexChanged(object sender, EventArgs e)
 		{
@@ -686,6 +677,125 @@ namespace solvinex
 		{
 			// The story number is the only field with a minimum of 1, giving a range of 1 to 99.
 			SaveDataEdit.DataSet.StoryNo = SaveDataEdit.IsNumericTextBox(P5_1_StoryNo, SaveDataEdit.DataSet.StoryNo, (byte)99, (byte)1);
+		}
+
+		/// <summary>
+		/// 全てのBGMを土管風にする
+		/// </summary>
+		void P5_1_AllBGMOff_CheckedChanged(object sender, EventArgs e)
+		{
+			// A stored 2 is left as it is: the handler returns before writing, so the checkbox can
+			// never turn a 2 into 0 or 1. The same guard opens every flag handler below.
+			if (SaveDataEdit.DataSet.AllBGMOff ==2)
+			{
+				//変更しない
+				return;
+
+			}
+			if (P5_1_AllBGMOff.Checked)
+			{
+				SaveDataEdit.DataSet.AllBGMOff = 1;
+
+			}
+			else
+			{
+
+				SaveDataEdit.DataSet.AllBGMOff = 0;
+			}
+		}
+		/// <summary>
+		/// 出撃回数(1)
+		/// </summary>
+		void P5_1_Clear1_TextChanged(object sender, EventArgs e)
+		{
+
+			// The limits 99 and 0 go to the helper along with the current value. The value it
+			// returns replaces Clear1 on every text change.
+			SaveDataEdit.DataSet.Clear1 = SaveDataEdit.IsNumericTextBox(P5_1_Clear1, SaveDataEdit.DataSet.Clear1, 99, 0);
+
+		}
+		/// <summary>
+		/// 出撃回数(2)
+		/// </summary>
+		void P5_1_Clear2_TextChanged(object sender, EventArgs e)
+		{
+
+			SaveDataEdit.DataSet.Clear2 = SaveDataEdit.IsNumericTextBox(P5_1_Clear2, SaveDataEdit.DataSet.Clear2, 99, 0);
+
+		}
+		/// <summary>
+		/// 出撃回数(3)
+		/// </summary>
+		void P5_1_Clear3_TextChanged(object sender, EventArgs e)
+		{
+
+			SaveDataEdit.DataSet.Clear3 = SaveDataEdit.IsNumericTextBox(P5_1_Clear3, SaveDataEdit.DataSet.Clear3, 99, 0);
+
+		}
+		/// <summary>
+		///難易度
+		/// </summary>
+		void P5_1_Mode_SelectedIndexChanged(object sender, EventArgs e)
+		{
+
+			// When no difficulty is selected, SelectedIndex is -1. Returning here keeps -1 from
+			// being cast to byte and written as 255.
+			if (P5_1_Mode.SelectedIndex == -1)
+			{
+				return;
+			}
+
+
+			// Difficulty is stored before the Special15 guard, so it is saved even when Special15
+			// holds 2. The cast to byte assumes the combo box has at most 256 entries.
+			SaveDataEdit.DataSet.Mode = (byte)P5_1_Mode.SelectedIndex;
+
+			if (SaveDataEdit.DataSet.Special15 == 2)
+			{
+				//変更しない
+				return;
+
+			}
+			// Special15 can only be edited on difficulty 2. On any other difficulty it is cleared
+			// first and then disabled.
+			if (SaveDataEdit.DataSet.Mode != 2)
+			{
+				// Unchecking raises P5_1_Special15_CheckedChanged, which writes 0 to Special15.
+				// The guard above has already returned when Special15 is 2, so a 2 is kept.
+				P5_1_Special15.Checked = false;
+				P5_1_Special15.Enabled = false;
+
+			}
+			else
+			{
+				P5_1_Special15.Enabled = true;
+
+
+			}
+
+		}
+		/// <summary>
+		///Special15
+		/// </summary>
+		void P5_1_Special15_CheckedChanged(object sender, EventArgs e)
+		{
+			if (SaveDataEdit.DataSet.Special15 == 2)
+			{
+				//変更しない
+				return;
+
+			}
+			if (P5_1_Special15.Checked)
+			{
+				SaveDataEdit.DataSet.Special15 = 1;
+
+			}
+			else
+			{
+
+				SaveDataEdit.DataSet.Special15 = 0;
+			}
+
 		}
 	}
 }

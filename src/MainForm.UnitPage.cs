@@ -720,5 +720,69 @@ namespace solvinex
 			this.P1_UnitList.SelectedIndex=-1;
 			this.P1_UnitList.SelectedIndex=TempIndex;
 		}
+
+		//小隊メンバー４＋支援１
+		private void P1_5_Pilot4_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			// The handler does nothing while no unit or no pilot entry is selected, including
+			// while the unit list passes through -1 during a refresh.
+			if (this.P1_UnitList.SelectedIndex == -1 || this.P1_5_Pilot4.SelectedIndex == -1) { return; }
+
+			// The tooltip repeats the selected name, so entries wider than the box can still be
+			// read.
+			this.ToolTip.SetToolTip(this.P1_5_Pilot4, this.P1_5_Pilot4.Items[this.P1_5_Pilot4.SelectedIndex].ToString());
+
+			int Index;
+			// 0xFFFF marks an empty pilot slot. The outgoing pilot's link back to this unit is
+			// cleared before the new one is placed, so no pilot keeps pointing at a unit that no
+			// longer lists it.
+			if (this.SaveDataEdit.DataSet.UnitDataSet[this.P1_UnitList.SelectedIndex].DT_Pilot4 != 0xFFFF)
+			{
+				Index = this.SaveDataEdit.DataSet.UnitDataSet[this.P1_UnitList.SelectedIndex].DT_Pilot4;
+				this.SaveDataEdit.DataSet.PilotDataSet[Index].DT_Unit = 0xFFFF;
+			}
+			// The last entry of the pilot list means "no pilot". Every other entry's position is
+			// the pilot's index in PilotDataSet.
+			if (this.P1_5_Pilot4.SelectedIndex != this.P1_5_Pilot4.Items.Count - 1)
+			{
+				Index = this.P1_5_Pilot4.SelectedIndex;
+				// If the chosen pilot already sits in some unit, that unit's slot holding the
+				// pilot is emptied first, so one pilot never fills two slots. If the pilot was
+				// this unit's slot 4 pilot, its link was already cleared above, so this block is
+				// skipped.
+				if (this.SaveDataEdit.DataSet.PilotDataSet[Index].DT_Unit != 0xFFFF)
+				{
+					if (this.SaveDataEdit.DataSet.UnitDataSet[this.SaveDataEdit.DataSet.PilotDataSet[Index].DT_Unit].DT_Pilot1 == Index) { this.SaveDataEdit.DataSet.UnitDataSet[this.SaveDataEdit.DataSet.PilotDataSet[Index].DT_Unit].DT_Pilot1 = 0xFFFF; }
+					if (this.SaveDataEdit.DataSet.UnitDataSet[this.SaveDataEdit.DataSet.PilotDataSet[Index].DT_Unit].DT_Pilot2 == Index) { this.SaveDataEdit.DataSet.UnitDataSet[this.SaveDataEdit.DataSet.PilotDataSet[Index].DT_Unit].DT_Pilot2 = 0xFFFF; }
+					if (this.SaveDataEdit.DataSet.UnitDataSet[this.SaveDataEdit.DataSet.PilotDataSet[Index].DT_Unit].DT_Pilot3 == Index) { this.SaveDataEdit.DataSet.UnitDataSet[this.SaveDataEdit.DataSet.PilotDataSet[Index].DT_Unit].DT_Pilot3 = 0xFFFF; }
+					if (this.SaveDataEdit.DataSet.UnitDataSet[this.SaveDataEdit.DataSet.PilotDataSet[Index].DT_Unit].DT_Pilot4 == Index) { this.SaveDataEdit.DataSet.UnitDataSet[this.SaveDataEdit.DataSet.PilotDataSet[Index].DT_Unit].DT_Pilot4 = 0xFFFF; }
+				}
+				// The unit's slot and the pilot's DT_Unit are set as a pair. Each must name the
+				// other, because both directions are read when a slot is cleared.
+				this.SaveDataEdit.DataSet.UnitDataSet[this.P1_UnitList.SelectedIndex].DT_Pilot4 = Index;
+				this.SaveDataEdit.DataSet.PilotDataSet[this.SaveDataEdit.DataSet.UnitDataSet[this.P1_UnitList.SelectedIndex].DT_Pilot4].DT_Unit = this.P1_UnitList.SelectedIndex;
+			}
+			else
+			{
+				// Only the unit side needs clearing here. The old pilot's back-link was already
+				// reset above.
+				this.SaveDataEdit.DataSet.UnitDataSet[this.P1_UnitList.SelectedIndex].DT_Pilot4 = 0xFFFF;
+			}
+
+			Index = this.P1_UnitList.SelectedIndex;
+			// Assigning the index the list already has raises no SelectedIndexChanged, so it
+			// passes through -1 first to make the unit list's handler run again for the current
+			// unit and redraw it with the new pilot.
+			this.P1_UnitList.SelectedIndex = -1;
+			this.P1_UnitList.SelectedIndex = Index;
+		}
+		private void P1_5_Pilot5_SelectedIndexChanged(object sender, EventArgs e)
+		{
+
+		}
+		private void P1_5_Pilot6_SelectedIndexChanged(object sender, EventArgs e)
+		{
+
+		}
 	}
 }
