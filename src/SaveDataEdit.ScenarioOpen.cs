@@ -73,7 +73,7 @@ namespace solvinex
                 sSaveData = BinaryFileHandler.ReadBitsString(br, (i / 8) + 39940, (i % 8) + 1, 1);
                 DataSet.UnitDataSet[i].DT_UnitFlag = Convert.ToByte(sSaveData, 16);
                 // ユニット/機体データナンバー（機体コード＋機体バージョン）
-                sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + 42420, 2, 0);
+                sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + Address.UnitDataAddress.DT_Code, 2, 0);
                 DataSet.UnitDataSet[i].DT_Code = (int)Convert.ToInt64(sSaveData, 16);
                 // 1000以上は OG2 フラグを立て、1000を差し引いた値をコードとする
                 if (DataSet.UnitDataSet[i].DT_Code >= 1000)
@@ -87,20 +87,20 @@ namespace solvinex
                 // 換装武器
                 for (long j = 0; j < DataSet.UnitDataSet[i].DT_KansouBuki.GetLength(0); j++)
                 {
-                    sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + 42422 + (j * 2), 2, 0);
+                    sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + Address.UnitDataAddress.DT_KansouBuki + (j * 2), 2, 0);
                     DataSet.UnitDataSet[i].DT_KansouBuki[j] = (int)Convert.ToInt64(sSaveData, 16);
                 }
                 // リファインパーツ（１～４）
-                sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + 42458, 1, 0);
+                sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + Address.UnitDataAddress.DT_Parts1, 1, 0);
                 DataSet.UnitDataSet[i].DT_Parts1 = Convert.ToByte(sSaveData, 16);
-                sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + 42459, 1, 0);
+                sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + Address.UnitDataAddress.DT_Parts2, 1, 0);
                 DataSet.UnitDataSet[i].DT_Parts2 = Convert.ToByte(sSaveData, 16);
-                sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + 42460, 1, 0);
+                sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + Address.UnitDataAddress.DT_Parts3, 1, 0);
                 DataSet.UnitDataSet[i].DT_Parts3 = Convert.ToByte(sSaveData, 16);
-                sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + 42461, 1, 0);
+                sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + Address.UnitDataAddress.DT_Parts4, 1, 0);
                 DataSet.UnitDataSet[i].DT_Parts4 = Convert.ToByte(sSaveData, 16);
                 // 存在フラグ
-                sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + 42462, 2, 0);
+                sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + Address.UnitDataAddress.DT_Sonzai, 2, 0);
                 DataSet.UnitDataSet[i].DT_Sonzai = (int)Convert.ToInt64(sSaveData, 16);
 
                 // 武器データ（４ビット）
@@ -108,29 +108,29 @@ namespace solvinex
                 {
                     // Weapon values are 4 bits wide, packed two per byte from 42467, starting at
                     // bit 1 or bit 5. Weapon 5 reads byte 42469 at bit 5.
-                    sSaveData = BinaryFileHandler.ReadBitsString(br, lAddress + 42467 + (j / 2), ((j % 2) * 4) + 1, 4);
+                    sSaveData = BinaryFileHandler.ReadBitsString(br, lAddress + Address.UnitDataAddress.DT_Buki + (j / 2), ((j % 2) * 4) + 1, 4);
                     DataSet.UnitDataSet[i].DT_Buki[j] = Convert.ToByte(sSaveData, 16);
                 }
                 // 搭載弾数（バイト）
                 for (long j = 0; j < DataSet.UnitDataSet[i].DT_Tama.GetLength(0); j++)
                 {
-                    sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + 42483 + j, 1, 0);
+                    sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + Address.UnitDataAddress.DT_Tama + j, 1, 0);
                     DataSet.UnitDataSet[i].DT_Tama[j] = Convert.ToByte(sSaveData, 16);
                 }
                 // 補給フルフラグ
-                sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + 42521, 1, 0);
+                sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + Address.UnitDataAddress.DT_Full, 1, 0);
                 DataSet.UnitDataSet[i].DT_Full = Convert.ToByte(sSaveData, 16);
                 // HP改造フラグ
-                sSaveData = BinaryFileHandler.ReadBitsString(br, lAddress + 42522, 1, 4);
+                sSaveData = BinaryFileHandler.ReadBitsString(br, lAddress + Address.UnitDataAddress.DT_HP, 1, 4);
                 DataSet.UnitDataSet[i].DT_HP = Convert.ToByte(sSaveData, 16);
                 // EN改造フラグ
-                sSaveData = BinaryFileHandler.ReadBitsString(br, lAddress + 42522, 5, 4);
+                sSaveData = BinaryFileHandler.ReadBitsString(br, lAddress + Address.UnitDataAddress.DT_EN, 5, 4);
                 DataSet.UnitDataSet[i].DT_EN = Convert.ToByte(sSaveData, 16);
                 // 運動性改造フラグ
-                sSaveData = BinaryFileHandler.ReadBitsString(br, lAddress + 42523, 1, 4);
+                sSaveData = BinaryFileHandler.ReadBitsString(br, lAddress + Address.UnitDataAddress.DT_Undou, 1, 4);
                 DataSet.UnitDataSet[i].DT_Undou = Convert.ToByte(sSaveData, 16);
                 // 装甲改造フラグ
-                sSaveData = BinaryFileHandler.ReadBitsString(br, lAddress + 42523, 5, 4);
+                sSaveData = BinaryFileHandler.ReadBitsString(br, lAddress + Address.UnitDataAddress.DT_Soukou, 5, 4);
                 DataSet.UnitDataSet[i].DT_Soukou = Convert.ToByte(sSaveData, 16);
                 
                 lAddress = lAddress + 106;
@@ -177,61 +177,61 @@ namespace solvinex
             for (long i = 0; i < DataSet.TamaDataSet.GetLength(0); i++)
             {
                 // 素材（バイト）
-                sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + 65844, 1, 0);
+                sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + Address.TamaAddress.Sozai1, 1, 0);
                 DataSet.TamaDataSet[i].Sozai1 = Convert.ToByte(sSaveData, 16);
-                sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + 65845, 1, 0);
+                sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + Address.TamaAddress.Sozai2, 1, 0);
                 DataSet.TamaDataSet[i].Sozai2 = Convert.ToByte(sSaveData, 16);
-                sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + 65846, 1, 0);
+                sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + Address.TamaAddress.Sozai3, 1, 0);
                 DataSet.TamaDataSet[i].Sozai3 = Convert.ToByte(sSaveData, 16);
                 // 武器名称（文字列）
-                sSaveData = BinaryFileHandler.ReadString(br, lAddress + 65848);
+                sSaveData = BinaryFileHandler.ReadString(br, lAddress + Address.TamaAddress.Name);
                 DataSet.TamaDataSet[i].Name = sSaveData;
                 // 攻撃力（２バイト）
-                sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + 65872, 2, 0);
+                sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + Address.TamaAddress.Kougeki, 2, 0);
                 // Convert.ToInt16 and Convert.ToSByte with base 16 read the hex as two's
                 // complement. So "FFFF" gives -1 here and "FF" gives -1 for the one-byte signed
                 // fields, while the Int64 path used elsewhere turns "FFFF" into 65535.
                 DataSet.TamaDataSet[i].Kougeki = Convert.ToInt16(sSaveData, 16);
                 // 射程（バイト）
-                sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + 65874, 1, 0);
+                sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + Address.TamaAddress.Syatei, 1, 0);
                 DataSet.TamaDataSet[i].Syatei = Convert.ToSByte(sSaveData, 16);
                 // 命中（２バイト）
-                sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + 65875, 2, 0);
+                sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + Address.TamaAddress.Meicyu, 2, 0);
                 DataSet.TamaDataSet[i].Meicyu = Convert.ToInt16(sSaveData, 16);
                 // クリティカル率（２バイト）
-                sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + 65877, 2, 0);
+                sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + Address.TamaAddress.Critical, 2, 0);
                 DataSet.TamaDataSet[i].Critical = Convert.ToInt16(sSaveData, 16);
                 // 弾数（バイト）
-                sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + 65879, 1, 0);
+                sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + Address.TamaAddress.Tama, 1, 0);
                 DataSet.TamaDataSet[i].Tama = Convert.ToSByte(sSaveData, 16);
                 // 気力増減（バイト）
-                sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + 65880, 1, 0);
+                sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + Address.TamaAddress.Kiryoku, 1, 0);
                 DataSet.TamaDataSet[i].Kiryoku = Convert.ToSByte(sSaveData, 16);
                 // 適正（陸・海・空・宇）（バイト）
-                sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + 65881, 1, 0);
+                sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + Address.TamaAddress.Tchikei1, 1, 0);
                 DataSet.TamaDataSet[i].Tchikei1 = Convert.ToByte(sSaveData, 16);
-                sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + 65882, 1, 0);
+                sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + Address.TamaAddress.Tchikei2, 1, 0);
                 DataSet.TamaDataSet[i].Tchikei2 = Convert.ToByte(sSaveData, 16);
-                sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + 65883, 1, 0);
+                sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + Address.TamaAddress.Tchikei3, 1, 0);
                 DataSet.TamaDataSet[i].Tchikei3 = Convert.ToByte(sSaveData, 16);
-                sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + 65884, 1, 0);
+                sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + Address.TamaAddress.Tchikei4, 1, 0);
                 DataSet.TamaDataSet[i].Tchikei4 = Convert.ToByte(sSaveData, 16);
                 // 特殊能力（バイト）
-                sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + 65885, 1, 0);
+                sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + Address.TamaAddress.Tokusyu, 1, 0);
                 DataSet.TamaDataSet[i].Tokusyu = Convert.ToByte(sSaveData, 16);
                 // 属性（ビット列）
-                sSaveData = BinaryFileHandler.ReadBitsString(br, lAddress + 65886, 1, 1);
+                sSaveData = BinaryFileHandler.ReadBitsString(br, lAddress + Address.TamaAddress.PZokusei, 1, 1);
                 // Byte 65886 packs four fields: this one at bit 1, barrier in bits 2 to 3, ability
                 // level in bits 4 to 5, and existence at bit 6.
                 DataSet.TamaDataSet[i].PZokusei = Convert.ToByte(sSaveData, 16);
                 // バリア属性
-                sSaveData = BinaryFileHandler.ReadBitsString(br, lAddress + 65886, 2, 2);
+                sSaveData = BinaryFileHandler.ReadBitsString(br, lAddress + Address.TamaAddress.Baria, 2, 2);
                 DataSet.TamaDataSet[i].Baria = Convert.ToByte(sSaveData, 16);
                 // 特殊能力のレベル
-                sSaveData = BinaryFileHandler.ReadBitsString(br, lAddress + 65886, 4, 2);
+                sSaveData = BinaryFileHandler.ReadBitsString(br, lAddress + Address.TamaAddress.TokusyuLv, 4, 2);
                 DataSet.TamaDataSet[i].TokusyuLv = Convert.ToByte(sSaveData, 16);
                 // 存在フラグ
-                sSaveData = BinaryFileHandler.ReadBitsString(br, lAddress + 65886, 6, 1);
+                sSaveData = BinaryFileHandler.ReadBitsString(br, lAddress + Address.TamaAddress.Sonzai, 6, 1);
                 DataSet.TamaDataSet[i].Sonzai = Convert.ToByte(sSaveData, 16);
 
                 // Records are 43 bytes long, starting at 65844. The name begins 4 bytes into the
@@ -351,13 +351,13 @@ namespace solvinex
             for (long i = 0; i < DataSet.UnitDataSet.GetLength(0); i++)
             {
                 // パイロットＩＤアドレス（１～４）
-                sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + 39988, 2, 0);
+                sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + Address.UnitDataAddress.DT_Pilot1, 2, 0);
                 DataSet.UnitDataSet[i].DT_Pilot1 = (int)Convert.ToInt64(sSaveData, 16);
-                sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + 39992, 2, 0);
+                sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + Address.UnitDataAddress.DT_Pilot2, 2, 0);
                 DataSet.UnitDataSet[i].DT_Pilot2 = (int)Convert.ToInt64(sSaveData, 16);
-                sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + 39996, 2, 0);
+                sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + Address.UnitDataAddress.DT_Pilot3, 2, 0);
                 DataSet.UnitDataSet[i].DT_Pilot3 = (int)Convert.ToInt64(sSaveData, 16);
-                sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + 40000, 2, 0);
+                sSaveData = BinaryFileHandler.ReadBytesString(br, lAddress + Address.UnitDataAddress.DT_Pilot4, 2, 0);
                 DataSet.UnitDataSet[i].DT_Pilot4 = (int)Convert.ToInt64(sSaveData, 16);
 
                 lAddress = lAddress + 16;

@@ -280,34 +280,34 @@ namespace solvinex
                 {
                     UnitData unit = DataSet.UnitDataSet[i];
                     WriteBits(bw, br, (i / 8) + 39940, (i % 8) + 1, 1, unit.DT_UnitFlag);
-                    WriteBytes(bw, lAddress + 42420, unit.DT_Code + (unit.DT_OG2Flag ? 1000 : 0), 2);
+                    WriteBytes(bw, lAddress + Address.UnitDataAddress.DT_Code, unit.DT_Code + (unit.DT_OG2Flag ? 1000 : 0), 2);
                     for (long j = 0; j < unit.DT_KansouBuki.GetLength(0); j++)
                     {
-                        WriteBytes(bw, lAddress + 42422 + (j * 2), unit.DT_KansouBuki[j], 2);
+                        WriteBytes(bw, lAddress + Address.UnitDataAddress.DT_KansouBuki + (j * 2), unit.DT_KansouBuki[j], 2);
                     }
-                    WriteBytes(bw, lAddress + 42458, unit.DT_Parts1, 1);
-                    WriteBytes(bw, lAddress + 42459, unit.DT_Parts2, 1);
-                    WriteBytes(bw, lAddress + 42460, unit.DT_Parts3, 1);
-                    WriteBytes(bw, lAddress + 42461, unit.DT_Parts4, 1);
-                    WriteBytes(bw, lAddress + 42462, unit.DT_Sonzai, 2);
+                    WriteBytes(bw, lAddress + Address.UnitDataAddress.DT_Parts1, unit.DT_Parts1, 1);
+                    WriteBytes(bw, lAddress + Address.UnitDataAddress.DT_Parts2, unit.DT_Parts2, 1);
+                    WriteBytes(bw, lAddress + Address.UnitDataAddress.DT_Parts3, unit.DT_Parts3, 1);
+                    WriteBytes(bw, lAddress + Address.UnitDataAddress.DT_Parts4, unit.DT_Parts4, 1);
+                    WriteBytes(bw, lAddress + Address.UnitDataAddress.DT_Sonzai, unit.DT_Sonzai, 2);
                     for (long j = 0; j < unit.DT_Buki.GetLength(0); j++)
                     {
-                        WriteBits(bw, br, lAddress + 42467 + (j / 2), ((j % 2) * 4) + 1, 4, unit.DT_Buki[j]);
+                        WriteBits(bw, br, lAddress + Address.UnitDataAddress.DT_Buki + (j / 2), ((j % 2) * 4) + 1, 4, unit.DT_Buki[j]);
                     }
                     for (long j = 0; j < unit.DT_Tama.GetLength(0); j++)
                     {
-                        WriteBytes(bw, lAddress + 42483 + j, unit.DT_Tama[j], 1);
+                        WriteBytes(bw, lAddress + Address.UnitDataAddress.DT_Tama + j, unit.DT_Tama[j], 1);
                     }
-                    WriteBytes(bw, lAddress + 42521, unit.DT_Full, 1);
-                    WriteBits(bw, br, lAddress + 42522, 1, 4, unit.DT_HP);
-                    WriteBits(bw, br, lAddress + 42522, 5, 4, unit.DT_EN);
-                    WriteBits(bw, br, lAddress + 42523, 1, 4, unit.DT_Undou);
-                    WriteBits(bw, br, lAddress + 42523, 5, 4, unit.DT_Soukou);
+                    WriteBytes(bw, lAddress + Address.UnitDataAddress.DT_Full, unit.DT_Full, 1);
+                    WriteBits(bw, br, lAddress + Address.UnitDataAddress.DT_HP, 1, 4, unit.DT_HP);
+                    WriteBits(bw, br, lAddress + Address.UnitDataAddress.DT_EN, 5, 4, unit.DT_EN);
+                    WriteBits(bw, br, lAddress + Address.UnitDataAddress.DT_Undou, 1, 4, unit.DT_Undou);
+                    WriteBits(bw, br, lAddress + Address.UnitDataAddress.DT_Soukou, 5, 4, unit.DT_Soukou);
                     // 搭乗パイロット（１～４）
-                    WriteBytes(bw, (i * 16) + 39988, unit.DT_Pilot1, 2);
-                    WriteBytes(bw, (i * 16) + 39992, unit.DT_Pilot2, 2);
-                    WriteBytes(bw, (i * 16) + 39996, unit.DT_Pilot3, 2);
-                    WriteBytes(bw, (i * 16) + 40000, unit.DT_Pilot4, 2);
+                    WriteBytes(bw, (i * 16) + Address.UnitDataAddress.DT_Pilot1, unit.DT_Pilot1, 2);
+                    WriteBytes(bw, (i * 16) + Address.UnitDataAddress.DT_Pilot2, unit.DT_Pilot2, 2);
+                    WriteBytes(bw, (i * 16) + Address.UnitDataAddress.DT_Pilot3, unit.DT_Pilot3, 2);
+                    WriteBytes(bw, (i * 16) + Address.UnitDataAddress.DT_Pilot4, unit.DT_Pilot4, 2);
                 }
 
                 for (long i = 0, lAddress = 0; i < DataSet.BukikoDataSet.GetLength(0); i++, lAddress += 4)
@@ -322,25 +322,25 @@ namespace solvinex
                 for (long i = 0, lAddress = 0; i < DataSet.TamaDataSet.GetLength(0); i++, lAddress += 43)
                 {
                     TamaData tama = DataSet.TamaDataSet[i];
-                    WriteBytes(bw, lAddress + 65844, tama.Sozai1, 1);
-                    WriteBytes(bw, lAddress + 65845, tama.Sozai2, 1);
-                    WriteBytes(bw, lAddress + 65846, tama.Sozai3, 1);
-                    BinaryFileHandler.WriterString(bw, lAddress + 65848, 24, tama.Name);
-                    WriteBytes(bw, lAddress + 65872, tama.Kougeki, 2);
-                    WriteBytes(bw, lAddress + 65874, tama.Syatei, 1);
-                    WriteBytes(bw, lAddress + 65875, tama.Meicyu, 2);
-                    WriteBytes(bw, lAddress + 65877, tama.Critical, 2);
-                    WriteBytes(bw, lAddress + 65879, tama.Tama, 1);
-                    WriteBytes(bw, lAddress + 65880, tama.Kiryoku, 1);
-                    WriteBytes(bw, lAddress + 65881, tama.Tchikei1, 1);
-                    WriteBytes(bw, lAddress + 65882, tama.Tchikei2, 1);
-                    WriteBytes(bw, lAddress + 65883, tama.Tchikei3, 1);
-                    WriteBytes(bw, lAddress + 65884, tama.Tchikei4, 1);
-                    WriteBytes(bw, lAddress + 65885, tama.Tokusyu, 1);
-                    WriteBits(bw, br, lAddress + 65886, 1, 1, tama.PZokusei);
-                    WriteBits(bw, br, lAddress + 65886, 2, 2, tama.Baria);
-                    WriteBits(bw, br, lAddress + 65886, 4, 2, tama.TokusyuLv);
-                    WriteBits(bw, br, lAddress + 65886, 6, 1, tama.Sonzai);
+                    WriteBytes(bw, lAddress + Address.TamaAddress.Sozai1, tama.Sozai1, 1);
+                    WriteBytes(bw, lAddress + Address.TamaAddress.Sozai2, tama.Sozai2, 1);
+                    WriteBytes(bw, lAddress + Address.TamaAddress.Sozai3, tama.Sozai3, 1);
+                    BinaryFileHandler.WriterString(bw, lAddress + Address.TamaAddress.Name, 24, tama.Name);
+                    WriteBytes(bw, lAddress + Address.TamaAddress.Kougeki, tama.Kougeki, 2);
+                    WriteBytes(bw, lAddress + Address.TamaAddress.Syatei, tama.Syatei, 1);
+                    WriteBytes(bw, lAddress + Address.TamaAddress.Meicyu, tama.Meicyu, 2);
+                    WriteBytes(bw, lAddress + Address.TamaAddress.Critical, tama.Critical, 2);
+                    WriteBytes(bw, lAddress + Address.TamaAddress.Tama, tama.Tama, 1);
+                    WriteBytes(bw, lAddress + Address.TamaAddress.Kiryoku, tama.Kiryoku, 1);
+                    WriteBytes(bw, lAddress + Address.TamaAddress.Tchikei1, tama.Tchikei1, 1);
+                    WriteBytes(bw, lAddress + Address.TamaAddress.Tchikei2, tama.Tchikei2, 1);
+                    WriteBytes(bw, lAddress + Address.TamaAddress.Tchikei3, tama.Tchikei3, 1);
+                    WriteBytes(bw, lAddress + Address.TamaAddress.Tchikei4, tama.Tchikei4, 1);
+                    WriteBytes(bw, lAddress + Address.TamaAddress.Tokusyu, tama.Tokusyu, 1);
+                    WriteBits(bw, br, lAddress + Address.TamaAddress.PZokusei, 1, 1, tama.PZokusei);
+                    WriteBits(bw, br, lAddress + Address.TamaAddress.Baria, 2, 2, tama.Baria);
+                    WriteBits(bw, br, lAddress + Address.TamaAddress.TokusyuLv, 4, 2, tama.TokusyuLv);
+                    WriteBits(bw, br, lAddress + Address.TamaAddress.Sonzai, 6, 1, tama.Sonzai);
                 }
 
                 for (long i = 0, lAddress = 0; i < DataSet.PilotDataSet.GetLength(0); i++, lAddress += 46)
