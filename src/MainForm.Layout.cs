@@ -180,7 +180,7 @@ namespace solvinex
             // The first term is the list's border, and the client area is set to 20 times its
             // designer height, so the designer must leave it one row tall. For example, with a
             // 4-pixel border and a 13-pixel client, the height is 4 + 13 * 20 = 264.
-            P1_UnitList.Height = P1_UnitList.Height - P1_UnitList.ClientSize.Height + (int)P1_UnitList.ClientSize.Height * 20;
+            P1_UnitList.Height = P1_UnitList.Height - P1_UnitList.ClientSize.Height + P1_UnitList.ClientSize.Height * 20;
             P1_UnitList.Width = P1_UnitNameList.Width;
 
             // TAB 1 
@@ -191,13 +191,13 @@ namespace solvinex
             // P1_1 to P1_5 all share the same bounds and are stacked. Only P1_1 starts visible.
             P1_1.Visible = true;
 
-            P1_1_HPLabel.Left = (int)P1_1.ClientSize.Width / 2 + 2;
+            P1_1_HPLabel.Left = P1_1.ClientSize.Width / 2 + 2;
             P1_1_HPLabel.Top = 0;
 
             // The value boxes take a quarter of the width less 2 pixels and are right-aligned. For
             // example, at 350 the width is 85 and Left is 265. The rows below copy this Left and
             // Width.
-            P1_1_HP.Width = (int)P1_1.ClientSize.Width / 4 - 2;
+            P1_1_HP.Width = P1_1.ClientSize.Width / 4 - 2;
             P1_1_HP.Left = P1_1.ClientSize.Width - P1_1_HP.Width;
             P1_1_HP.Top = P1_1_HPLabel.Top;
 
@@ -385,7 +385,7 @@ namespace solvinex
 
             P2_1_KansoBukiNameListOG1.Left = 0;
             P2_1_KansoBukiNameListOG1.Top = 0;
-            P2_1_KansoBukiNameListOG1.Width = (int)(P2_1.ClientSize.Width - 2) / 2;
+            P2_1_KansoBukiNameListOG1.Width = (P2_1.ClientSize.Width - 2) / 2;
 
             P2_1_KansoBukiNameListOG2.Left = P2_1_KansoBukiNameListOG1.Left;
             P2_1_KansoBukiNameListOG2.Top = P2_1_KansoBukiNameListOG1.Top;
@@ -397,11 +397,11 @@ namespace solvinex
             P2_1_KansouBukiList.Height = P2_1_KansouBukiList.Height - P2_1_KansouBukiList.ClientSize.Height + P2_1_KansouBukiList.ClientSize.Height * 20;
             P2_1_KansouBukiList.Width = P2_1_KansoBukiNameListOG1.Width;
 
-            P2_1_UnitName.Left = (int)P2_1.ClientSize.Width / 2 + 2;
+            P2_1_UnitName.Left = P2_1.ClientSize.Width / 2 + 2;
             // Centres the label within a row of BukiKaizo height. Only that control's height is
             // read here, and it is not changed later, so it is fine that BukiKaizo is positioned
             // further down.
-            P2_1_UnitName.Top = (int)(P2_1_BukiKaizo.Height - P2_1_UnitName.Height) / 2;
+            P2_1_UnitName.Top = (P2_1_BukiKaizo.Height - P2_1_UnitName.Height) / 2;
 
             P2_1_PilotName.Left = P2_1_UnitName.Left;
             P2_1_PilotName.Top = P2_1_UnitName.Top + P2_1_BukiKaizo.Height;
@@ -409,7 +409,7 @@ namespace solvinex
             P2_1_BukiKaizoLabel.Left = P2_1_UnitName.Left;
             P2_1_BukiKaizoLabel.Top = P2_1_PilotName.Top + P2_1_BukiKaizo.Height;
 
-            P2_1_BukiKaizo.Width = (int)P2_1.ClientSize.Width / 4 - 2;
+            P2_1_BukiKaizo.Width = P2_1.ClientSize.Width / 4 - 2;
             P2_1_BukiKaizo.Left = P2_1.ClientSize.Width - P2_1_BukiKaizo.Width;
             P2_1_BukiKaizo.Top = P2_1_BukiKaizoLabel.Top;
 
@@ -442,7 +442,7 @@ namespace solvinex
             P2_2_TamaName.Top = 0;
             // Matches the height of the P2_1 name list so both headers line up.
             P2_2_TamaName.Height = P2_1_KansoBukiNameListOG1.Height;
-            P2_2_TamaName.Width = (int)(P2_1.ClientSize.Width - 2) / 2;
+            P2_2_TamaName.Width = (P2_1.ClientSize.Width - 2) / 2;
 
             P2_2_TamaList.Left = 0;
             P2_2_TamaList.Top = P2_2_TamaName.Top + P2_2_TamaName.Height;
@@ -457,7 +457,7 @@ namespace solvinex
             // P2_2_1 and P2_2_2 share the same bounds. Only P2_2_1 starts visible.
             P2_2_1.Visible = true;
 
-            P2_2_1_SonzaiLabel.Left = (int)P2_2_1.ClientSize.Width / 2 + 2;
+            P2_2_1_SonzaiLabel.Left = P2_2_1.ClientSize.Width / 2 + 2;
             P2_2_1_SonzaiLabel.Top = 0;
 
             P2_2_1_Sonzai.Left = P2_2_1.ClientSize.Width - (P2_2_1_Sonzai.Width - 2);
@@ -480,7 +480,7 @@ namespace solvinex
             P2_2_1_KougekiLabel.Left = P2_2_1_SonzaiLabel.Left;
             P2_2_1_KougekiLabel.Top = P2_2_1_Sozai3.Top + P2_2_1_Sozai3.Height;
 
-            P2_2_1_Kougeki.Width = (int)P2_2_1.ClientSize.Width / 4 - 2;
+            P2_2_1_Kougeki.Width = P2_2_1.ClientSize.Width / 4 - 2;
             P2_2_1_Kougeki.Left = P2_2_1.ClientSize.Width - P2_2_1_Kougeki.Width;
             P2_2_1_Kougeki.Top = P2_2_1_KougekiLabel.Top;
 
@@ -561,7 +561,7 @@ namespace solvinex
             P2_2_2_TokusyuLvLabel.Left = P2_2_1_SonzaiLabel.Left;
             P2_2_2_TokusyuLvLabel.Top = P2_2_2_Tokusyu.Top + P2_2_2_Tokusyu.Height;
 
-            P2_2_2_TokusyuLv.Width = (int)P2_2_2.ClientSize.Width / 4 - 2;
+            P2_2_2_TokusyuLv.Width = P2_2_2.ClientSize.Width / 4 - 2;
             P2_2_2_TokusyuLv.Left = P2_2_2.ClientSize.Width - P2_2_2_TokusyuLv.Width;
             P2_2_2_TokusyuLv.Top = P2_2_2_TokusyuLvLabel.Top;
 
@@ -589,9 +589,9 @@ namespace solvinex
             P2_3_SozaiList.Top = 0;
             P2_3_SozaiList.Height = P2_3_SozaiList.Height - P2_3_SozaiList.ClientSize.Height + P2_3_SozaiList.ClientSize.Height * 22;
             // This uses the outer Width, not ClientSize like the other half-width lists.
-            P2_3_SozaiList.Width = (int)(P2_3.Width - 2) / 2;
+            P2_3_SozaiList.Width = (P2_3.Width - 2) / 2;
 
-            P2_3_SozaiCountLabel.Left = (int)P2_3.ClientSize.Width / 2 + 2;
+            P2_3_SozaiCountLabel.Left = P2_3.ClientSize.Width / 2 + 2;
             P2_3_SozaiCountLabel.Top = 0;
 
             // Copies the width set for P2_1_BukiKaizo earlier, so that assignment must come first.
@@ -634,7 +634,7 @@ namespace solvinex
 
             P3_PilotNameList.Left = 0;
             P3_PilotNameList.Top = 0;
-            P3_PilotNameList.Width = (int)(MainTabPage1.Width - 2) / 2;
+            P3_PilotNameList.Width = (MainTabPage1.Width - 2) / 2;
 
             P3_PilotList.Left = 0;
             P3_PilotList.Top = P3_PilotNameList.Top + P3_PilotNameList.Height;
@@ -647,10 +647,10 @@ namespace solvinex
             P3_1.Height = MainTabPage1.ClientSize.Height;
             P3_1.Visible = true;
 
-            P3_1_ExLabel.Left = (int)P3_1.ClientSize.Width / 2 + 2;
+            P3_1_ExLabel.Left = P3_1.ClientSize.Width / 2 + 2;
             P3_1_ExLabel.Top = 0;
 
-            P3_1_Ex.Width = (int)P3_1.ClientSize.Width / 4 - 2;
+            P3_1_Ex.Width = P3_1.ClientSize.Width / 4 - 2;
             P3_1_Ex.Left = P3_1.ClientSize.Width - P3_1_Ex.Width;
             P3_1_Ex.Top = P3_1_ExLabel.Top;
 
@@ -906,7 +906,7 @@ namespace solvinex
             P4_1_Line1_1.Text = "";
             P4_1_Line1_1.Left = 0;
             // Puts the rule half a row below the money box.
-            P4_1_Line1_1.Top = P4_1_Money.Top + P4_1_Money.Height + (int)P4_1_Money.Height / 2;
+            P4_1_Line1_1.Top = P4_1_Money.Top + P4_1_Money.Height + P4_1_Money.Height / 2;
             P4_1_Line1_1.Height = 1;
             P4_1_Line1_1.Width = P4_1.Width;
 
@@ -929,7 +929,7 @@ namespace solvinex
             P4_2_PartsList.Left = 0;
             P4_2_PartsList.Top = 0;
             P4_2_PartsList.Height = P4_2_PartsList.Height - P4_2_PartsList.ClientSize.Height + P4_2_PartsList.ClientSize.Height * 18;
-            P4_2_PartsList.Width = (int)(P4_2.Width - 2) / 2;
+            P4_2_PartsList.Width = (P4_2.Width - 2) / 2;
 
             P4_2_PartsCountLabel.Left = P4_2.ClientSize.Width / 2 + 2;
             P4_2_PartsCountLabel.Top = 0;
@@ -1042,7 +1042,7 @@ namespace solvinex
             P5_1_Line1_1.Text = "";
             P5_1_Line1_1.Left = 0;
             // The rule sits one and a half rows below the BGM label.
-            P5_1_Line1_1.Top = P5_1_AllBGMOffLabel.Top + P5_1_Turn.Height + (int)P5_1_Turn.Height / 2;
+            P5_1_Line1_1.Top = P5_1_AllBGMOffLabel.Top + P5_1_Turn.Height + P5_1_Turn.Height / 2;
             P5_1_Line1_1.Height = 1;
             P5_1_Line1_1.Width = P5_1.Width;
 

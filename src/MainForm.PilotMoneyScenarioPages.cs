@@ -144,17 +144,17 @@ namespace solvinex
 			// Each skill index must be set before its level text. The level handler reads
 			// DT_GinouN to choose a maximum of 13 or 0. When the skill is 0, the skill handler
 			// first writes "0", and the stored level then passes through a 0..0 range.
-			P3_3_Ginou1.SelectedIndex = (int)SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_Ginou1;
+			P3_3_Ginou1.SelectedIndex = SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_Ginou1;
 			P3_3_GinouLv1.Text = SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv1.ToString();
-			P3_3_Ginou2.SelectedIndex = (int)SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_Ginou2;
+			P3_3_Ginou2.SelectedIndex = SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_Ginou2;
 			P3_3_GinouLv2.Text = SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv2.ToString();
-			P3_3_Ginou3.SelectedIndex = (int)SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_Ginou3;
+			P3_3_Ginou3.SelectedIndex = SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_Ginou3;
 			P3_3_GinouLv3.Text = SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv3.ToString();
-			P3_3_Ginou4.SelectedIndex = (int)SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_Ginou4;
+			P3_3_Ginou4.SelectedIndex = SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_Ginou4;
 			P3_3_GinouLv4.Text = SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv4.ToString();
-			P3_3_Ginou5.SelectedIndex = (int)SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_Ginou5;
+			P3_3_Ginou5.SelectedIndex = SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_Ginou5;
 			P3_3_GinouLv5.Text = SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv5.ToString();
-			P3_3_Ginou6.SelectedIndex = (int)SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_Ginou6;
+			P3_3_Ginou6.SelectedIndex = SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_Ginou6;
 			P3_3_GinouLv6.Text = SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv6.ToString();
 
 			P3_4_Tchikei1.Text = SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_Tchikei1.ToString();
@@ -339,13 +339,13 @@ namespace solvinex
 			// A real skill allows levels 0 to 13.
 			if (SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_Ginou1 != 0)
 			{
-				SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv1 = SaveDataEdit.IsNumericTextBox(P3_3_GinouLv1, SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv1, (byte)13, (byte)0);
+				SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv1 = SaveDataEdit.IsNumericTextBox(P3_3_GinouLv1, SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv1, 13, 0);
 			}
 			else
 			{
 				// With max and min both 0, a skill of "none" can only hold level 0 whatever is
 				// typed.
-				SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv1 = SaveDataEdit.IsNumericTextBox(P3_3_GinouLv1, SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv1, (byte)0, (byte)0);
+				SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv1 = SaveDataEdit.IsNumericTextBox(P3_3_GinouLv1, SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv1, 0, 0);
 			}
 		}
 
@@ -372,11 +372,11 @@ namespace solvinex
 		{
 			if (SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_Ginou2 != 0)
 			{
-				SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv2 = SaveDataEdit.IsNumericTextBox(P3_3_GinouLv2, SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv2, (byte)13, (byte)0);
+				SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv2 = SaveDataEdit.IsNumericTextBox(P3_3_GinouLv2, SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv2, 13, 0);
 			}
 			else
 			{
-				SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv2 = SaveDataEdit.IsNumericTextBox(P3_3_GinouLv2, SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv2, (byte)0, (byte)0);
+				SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv2 = SaveDataEdit.IsNumericTextBox(P3_3_GinouLv2, SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv2, 0, 0);
 			}
 		}
 
@@ -403,11 +403,11 @@ namespace solvinex
 		{
 			if (SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_Ginou3 != 0)
 			{
-				SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv3 = SaveDataEdit.IsNumericTextBox(P3_3_GinouLv3, SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv3, (byte)13, (byte)0);
+				SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv3 = SaveDataEdit.IsNumericTextBox(P3_3_GinouLv3, SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv3, 13, 0);
 			}
 			else
 			{
-				SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv3 = SaveDataEdit.IsNumericTextBox(P3_3_GinouLv3, SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv3, (byte)0, (byte)0);
+				SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv3 = SaveDataEdit.IsNumericTextBox(P3_3_GinouLv3, SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv3, 0, 0);
 			}
 		}
 
@@ -434,11 +434,11 @@ namespace solvinex
 		{
 			if (SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_Ginou4 != 0)
 			{
-				SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv4 = SaveDataEdit.IsNumericTextBox(P3_3_GinouLv4, SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv4, (byte)13, (byte)0);
+				SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv4 = SaveDataEdit.IsNumericTextBox(P3_3_GinouLv4, SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv4, 13, 0);
 			}
 			else
 			{
-				SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv4 = SaveDataEdit.IsNumericTextBox(P3_3_GinouLv4, SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv4, (byte)0, (byte)0);
+				SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv4 = SaveDataEdit.IsNumericTextBox(P3_3_GinouLv4, SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv4, 0, 0);
 			}
 		}
 
@@ -465,11 +465,11 @@ namespace solvinex
 		{
 			if (SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_Ginou5 != 0)
 			{
-				SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv5 = SaveDataEdit.IsNumericTextBox(P3_3_GinouLv5, SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv5, (byte)13, (byte)0);
+				SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv5 = SaveDataEdit.IsNumericTextBox(P3_3_GinouLv5, SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv5, 13, 0);
 			}
 			else
 			{
-				SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv5 = SaveDataEdit.IsNumericTextBox(P3_3_GinouLv5, SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv5, (byte)0, (byte)0);
+				SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv5 = SaveDataEdit.IsNumericTextBox(P3_3_GinouLv5, SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv5, 0, 0);
 			}
 		}
 
@@ -496,11 +496,11 @@ namespace solvinex
 		{
 			if (SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_Ginou6 != 0)
 			{
-				SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv6 = SaveDataEdit.IsNumericTextBox(P3_3_GinouLv6, SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv6, (byte)13, (byte)0);
+				SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv6 = SaveDataEdit.IsNumericTextBox(P3_3_GinouLv6, SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv6, 13, 0);
 			}
 			else
 			{
-				SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv6 = SaveDataEdit.IsNumericTextBox(P3_3_GinouLv6, SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv6, (byte)0, (byte)0);
+				SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv6 = SaveDataEdit.IsNumericTextBox(P3_3_GinouLv6, SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_GinouLv6, 0, 0);
 			}
 		}
 
@@ -509,28 +509,28 @@ namespace solvinex
 		void P3_4_Tchikei1_TextChanged(object sender, EventArgs e)
 		{
 			// Terrain training is limited to 0 to 5, with byte arguments.
-			SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_Tchikei1 = SaveDataEdit.IsNumericTextBox(P3_4_Tchikei1, SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_Tchikei1, (byte)5, (byte)0);
+			SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_Tchikei1 = SaveDataEdit.IsNumericTextBox(P3_4_Tchikei1, SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_Tchikei1, 5, 0);
 		}
 
 		//
 		//「訓練値2」欄で値の変更があった時の処理
 		void P3_4_Tchikei2_TextChanged(object sender, EventArgs e)
 		{
-			SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_Tchikei2 = SaveDataEdit.IsNumericTextBox(P3_4_Tchikei2, SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_Tchikei2, (byte)5, (byte)0);
+			SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_Tchikei2 = SaveDataEdit.IsNumericTextBox(P3_4_Tchikei2, SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_Tchikei2, 5, 0);
 		}
 
 		//
 		//「訓練値3」欄で値の変更があった時の処理
 		void P3_4_Tchikei3_TextChanged(object sender, EventArgs e)
 		{
-			SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_Tchikei3 = SaveDataEdit.IsNumericTextBox(P3_4_Tchikei3, SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_Tchikei3, (byte)5, (byte)0);
+			SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_Tchikei3 = SaveDataEdit.IsNumericTextBox(P3_4_Tchikei3, SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_Tchikei3, 5, 0);
 		}
 
 		//
 		//「訓練値4」欄で値の変更があった時の処理
 		void P3_4_Tchikei4_TextChanged(object sender, EventArgs e)
 		{
-			SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_Tchikei4 = SaveDataEdit.IsNumericTextBox(P3_4_Tchikei4, SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_Tchikei4, (byte)5, (byte)0);
+			SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_Tchikei4 = SaveDataEdit.IsNumericTextBox(P3_4_Tchikei4, SaveDataEdit.DataSet.PilotDataSet[P3_PilotList.SelectedIndex].DT_Tchikei4, 5, 0);
 		}
 
 		//
@@ -573,7 +573,7 @@ namespace solvinex
 		{
 			// A part must be selected, since the index comes from P4_2_PartsList. Counts run from
 			// 0 to 99.
-			SaveDataEdit.DataSet.Parts[P4_2_PartsList.SelectedIndex] = SaveDataEdit.IsNumericTextBox(P4_2_PartsCount, SaveDataEdit.DataSet.Parts[P4_2_PartsList.SelectedIndex], (byte)99, (byte)0);
+			SaveDataEdit.DataSet.Parts[P4_2_PartsList.SelectedIndex] = SaveDataEdit.IsNumericTextBox(P4_2_PartsCount, SaveDataEdit.DataSet.Parts[P4_2_PartsList.SelectedIndex], 99, 0);
 		}
 
 		//
@@ -676,7 +676,7 @@ namespace solvinex
 		void P5_1_StoryNo_TextChanged(object sender, EventArgs e)
 		{
 			// The story number is the only field with a minimum of 1, giving a range of 1 to 99.
-			SaveDataEdit.DataSet.StoryNo = SaveDataEdit.IsNumericTextBox(P5_1_StoryNo, SaveDataEdit.DataSet.StoryNo, (byte)99, (byte)1);
+			SaveDataEdit.DataSet.StoryNo = SaveDataEdit.IsNumericTextBox(P5_1_StoryNo, SaveDataEdit.DataSet.StoryNo, 99, 1);
 		}
 
 		/// <summary>

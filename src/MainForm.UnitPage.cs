@@ -237,7 +237,7 @@ namespace solvinex
 		{
 			this.SaveDataEdit.DataSet.UnitDataSet[this.P1_UnitList.SelectedIndex].DT_HP=this.SaveDataEdit.IsNumericTextBox(
 				this.P1_1_HP,
-				this.SaveDataEdit.DataSet.UnitDataSet[this.P1_UnitList.SelectedIndex].DT_HP,15,00
+				this.SaveDataEdit.DataSet.UnitDataSet[this.P1_UnitList.SelectedIndex].DT_HP,15,0
 				);
 		}
 
@@ -245,7 +245,7 @@ namespace solvinex
 		{
 			this.SaveDataEdit.DataSet.UnitDataSet[this.P1_UnitList.SelectedIndex].DT_EN=this.SaveDataEdit.IsNumericTextBox(
 				this.P1_1_EN,
-				this.SaveDataEdit.DataSet.UnitDataSet[this.P1_UnitList.SelectedIndex].DT_EN,15,00
+				this.SaveDataEdit.DataSet.UnitDataSet[this.P1_UnitList.SelectedIndex].DT_EN,15,0
 				);
 		}
 
@@ -253,7 +253,7 @@ namespace solvinex
 		{
 			this.SaveDataEdit.DataSet.UnitDataSet[this.P1_UnitList.SelectedIndex].DT_Soukou=this.SaveDataEdit.IsNumericTextBox(
 				this.P1_1_Soukou,
-				this.SaveDataEdit.DataSet.UnitDataSet[this.P1_UnitList.SelectedIndex].DT_Soukou,15,00
+				this.SaveDataEdit.DataSet.UnitDataSet[this.P1_UnitList.SelectedIndex].DT_Soukou,15,0
 				);
 		}
 
@@ -261,7 +261,7 @@ namespace solvinex
 		{
 			this.SaveDataEdit.DataSet.UnitDataSet[this.P1_UnitList.SelectedIndex].DT_Undou=this.SaveDataEdit.IsNumericTextBox(
 				this.P1_1_Undou,
-				this.SaveDataEdit.DataSet.UnitDataSet[this.P1_UnitList.SelectedIndex].DT_Undou,15,00
+				this.SaveDataEdit.DataSet.UnitDataSet[this.P1_UnitList.SelectedIndex].DT_Undou,15,0
 				);
 		}
 
@@ -291,7 +291,7 @@ namespace solvinex
 		{
 			this.SaveDataEdit.DataSet.UnitDataSet[this.P1_UnitList.SelectedIndex].DT_Sonzai=this.SaveDataEdit.IsNumericTextBox(
 				this.P1_1_Sonzai,
-				this.SaveDataEdit.DataSet.UnitDataSet[this.P1_UnitList.SelectedIndex].DT_Sonzai,65535,0000
+				this.SaveDataEdit.DataSet.UnitDataSet[this.P1_UnitList.SelectedIndex].DT_Sonzai,65535,0
 				);
 		}
 
@@ -348,7 +348,7 @@ namespace solvinex
 			this.SaveDataEdit.DataSet.UnitDataSet[this.P1_UnitList.SelectedIndex].DT_Buki[this.P1_2_BukiList.SelectedIndex]=
 				this.SaveDataEdit.IsNumericTextBox(
 				P1_2_Buki,
-				this.SaveDataEdit.DataSet.UnitDataSet[this.P1_UnitList.SelectedIndex].DT_Buki[this.P1_2_BukiList.SelectedIndex],15,00);
+				this.SaveDataEdit.DataSet.UnitDataSet[this.P1_UnitList.SelectedIndex].DT_Buki[this.P1_2_BukiList.SelectedIndex],15,0);
 		}
 
 		private void P1_2_Tama_SelectedIndexChanged(object sender, System.EventArgs e)

@@ -212,8 +212,8 @@ namespace solvinex
             // level is given the range 0 to 15, along with the stored value.
             this.SaveDataEdit.DataSet.BukikoDataSet[this.P2_1_KansouBukiList.SelectedIndex].DT_Kaizou = this.SaveDataEdit.IsNumericTextBox(this.P2_1_BukiKaizo,
                                                                                                                                              this.SaveDataEdit.DataSet.BukikoDataSet[this.P2_1_KansouBukiList.SelectedIndex].DT_Kaizou,
-                                                                                                                                             (byte)15,
-                                                                                                                                             (byte)0);
+                                                                                                                                             15,
+                                                                                                                                             0);
         }
         /*********************************************
          *  換装武器情報[使用弾]を変更 
@@ -307,13 +307,13 @@ namespace solvinex
 
             // 255 means no material and maps to the list's last item. The same rule holds for
             // Sozai2 and Sozai3.
-            if (this.SaveDataEdit.DataSet.TamaDataSet[this.P2_2_TamaList.SelectedIndex].Sozai1 != 255) { this.P2_2_1_Sozai1.SelectedIndex = (int)this.SaveDataEdit.DataSet.TamaDataSet[this.P2_2_TamaList.SelectedIndex].Sozai1; }
+            if (this.SaveDataEdit.DataSet.TamaDataSet[this.P2_2_TamaList.SelectedIndex].Sozai1 != 255) { this.P2_2_1_Sozai1.SelectedIndex = this.SaveDataEdit.DataSet.TamaDataSet[this.P2_2_TamaList.SelectedIndex].Sozai1; }
             else { this.P2_2_1_Sozai1.SelectedIndex = this.P2_2_1_Sozai1.Items.Count - 1; }
 
-            if (this.SaveDataEdit.DataSet.TamaDataSet[this.P2_2_TamaList.SelectedIndex].Sozai2 != 255) { this.P2_2_1_Sozai2.SelectedIndex = (int)this.SaveDataEdit.DataSet.TamaDataSet[this.P2_2_TamaList.SelectedIndex].Sozai2; }
+            if (this.SaveDataEdit.DataSet.TamaDataSet[this.P2_2_TamaList.SelectedIndex].Sozai2 != 255) { this.P2_2_1_Sozai2.SelectedIndex = this.SaveDataEdit.DataSet.TamaDataSet[this.P2_2_TamaList.SelectedIndex].Sozai2; }
             else { this.P2_2_1_Sozai2.SelectedIndex = this.P2_2_1_Sozai2.Items.Count - 1; }
 
-            if (this.SaveDataEdit.DataSet.TamaDataSet[this.P2_2_TamaList.SelectedIndex].Sozai3 != 255) { this.P2_2_1_Sozai3.SelectedIndex = (int)this.SaveDataEdit.DataSet.TamaDataSet[this.P2_2_TamaList.SelectedIndex].Sozai3; }
+            if (this.SaveDataEdit.DataSet.TamaDataSet[this.P2_2_TamaList.SelectedIndex].Sozai3 != 255) { this.P2_2_1_Sozai3.SelectedIndex = this.SaveDataEdit.DataSet.TamaDataSet[this.P2_2_TamaList.SelectedIndex].Sozai3; }
             else { this.P2_2_1_Sozai3.SelectedIndex = this.P2_2_1_Sozai3.Items.Count - 1; }
 
             this.P2_2_1_Kougeki.Text = this.SaveDataEdit.DataSet.TamaDataSet[this.P2_2_TamaList.SelectedIndex].Kougeki.ToString();
@@ -423,7 +423,7 @@ namespace solvinex
             // Power, accuracy and critical rate are 16-bit signed values, -32768 to 32767.
             this.SaveDataEdit.DataSet.TamaDataSet[this.P2_2_TamaList.SelectedIndex].Kougeki = this.SaveDataEdit.IsNumericTextBox(this.P2_2_1_Kougeki,
                                                                                                                                   this.SaveDataEdit.DataSet.TamaDataSet[this.P2_2_TamaList.SelectedIndex].Kougeki,
-                                                                                                                                  (short)32767, (short)-32768);
+                                                                                                                                  32767, -32768);
         }
         /********************************
          *  弾の射程を変更
@@ -433,9 +433,9 @@ namespace solvinex
             if (this.P2_2_1_Syatei.Text == "-") { return; }     //マイナス１文字の時は処理しない
             // Range is a signed byte, -128 to 127, and the result is cast back to sbyte.
             // Ammunition count and morale follow the same rule.
-            this.SaveDataEdit.DataSet.TamaDataSet[this.P2_2_TamaList.SelectedIndex].Syatei = (sbyte)this.SaveDataEdit.IsNumericTextBox(this.P2_2_1_Syatei,
+            this.SaveDataEdit.DataSet.TamaDataSet[this.P2_2_TamaList.SelectedIndex].Syatei = this.SaveDataEdit.IsNumericTextBox(this.P2_2_1_Syatei,
                                                                                                                                       this.SaveDataEdit.DataSet.TamaDataSet[this.P2_2_TamaList.SelectedIndex].Syatei,
-                                                                                                                                      (sbyte)127, (sbyte)-128);
+                                                                                                                                      127, -128);
         }
 
         /********************************
@@ -446,7 +446,7 @@ namespace solvinex
             if (this.P2_2_1_Meicyu.Text == "-") { return; }     //マイナス１文字の時は処理しない
             this.SaveDataEdit.DataSet.TamaDataSet[this.P2_2_TamaList.SelectedIndex].Meicyu = this.SaveDataEdit.IsNumericTextBox(this.P2_2_1_Meicyu,
                                                                                                                                 this.SaveDataEdit.DataSet.TamaDataSet[this.P2_2_TamaList.SelectedIndex].Meicyu,
-                                                                                                                                (short)32767, (short)-32768);
+                                                                                                                                32767, -32768);
         }
 
         /********************************
@@ -457,7 +457,7 @@ namespace solvinex
             if (this.P2_2_1_Critical.Text == "-") { return; }   //マイナス１文字の時は処理しない
             this.SaveDataEdit.DataSet.TamaDataSet[this.P2_2_TamaList.SelectedIndex].Critical = this.SaveDataEdit.IsNumericTextBox(this.P2_2_1_Critical,
                                                                                                                                   this.SaveDataEdit.DataSet.TamaDataSet[this.P2_2_TamaList.SelectedIndex].Critical,
-                                                                                                                                  (short)32767, (short)-32768);
+                                                                                                                                  32767, -32768);
         }
         /********************************
          *  弾の弾数を変更
@@ -465,9 +465,9 @@ namespace solvinex
         private void P2_2_1_Tama_TextChanged(object sender, EventArgs e)
         {
             if (this.P2_2_1_Tama.Text == "-") { return; }       //マイナス１文字の時は処理しない
-            this.SaveDataEdit.DataSet.TamaDataSet[this.P2_2_TamaList.SelectedIndex].Tama = (sbyte)this.SaveDataEdit.IsNumericTextBox(this.P2_2_1_Tama,
+            this.SaveDataEdit.DataSet.TamaDataSet[this.P2_2_TamaList.SelectedIndex].Tama = this.SaveDataEdit.IsNumericTextBox(this.P2_2_1_Tama,
                                                                                                                                       this.SaveDataEdit.DataSet.TamaDataSet[this.P2_2_TamaList.SelectedIndex].Tama,
-                                                                                                                                      (sbyte)127, (sbyte)-128);
+                                                                                                                                      127, -128);
         }
         /********************************
          *  弾の気力を変更
@@ -475,9 +475,9 @@ namespace solvinex
         private void P2_2_1_Kiryoku_TextChanged(object sender, EventArgs e)
         {
             if (this.P2_2_1_Kiryoku.Text == "-") { return; }    //マイナス１文字の時は処理しない
-            this.SaveDataEdit.DataSet.TamaDataSet[this.P2_2_TamaList.SelectedIndex].Kiryoku = (sbyte)this.SaveDataEdit.IsNumericTextBox(this.P2_2_1_Kiryoku,
+            this.SaveDataEdit.DataSet.TamaDataSet[this.P2_2_TamaList.SelectedIndex].Kiryoku = this.SaveDataEdit.IsNumericTextBox(this.P2_2_1_Kiryoku,
                                                                                                                                         this.SaveDataEdit.DataSet.TamaDataSet[this.P2_2_TamaList.SelectedIndex].Kiryoku,
-                                                                                                                                        (sbyte)127, (sbyte)-128);
+                                                                                                                                        127, -128);
         }
         /********************************
          *  弾の地形適性１を変更
@@ -487,7 +487,7 @@ namespace solvinex
             // Each terrain rating is given the range 0 to 5. The same bounds apply to all four.
             this.SaveDataEdit.DataSet.TamaDataSet[this.P2_2_TamaList.SelectedIndex].Tchikei1 = this.SaveDataEdit.IsNumericTextBox(this.P2_2_2_Tchikei1,
                                                                                                                                   this.SaveDataEdit.DataSet.TamaDataSet[this.P2_2_TamaList.SelectedIndex].Tchikei1,
-                                                                                                                                  (byte)5, (byte)0);
+                                                                                                                                  5, 0);
         }
         /********************************
          *  弾の地形適性２を変更
@@ -496,7 +496,7 @@ namespace solvinex
         {
             this.SaveDataEdit.DataSet.TamaDataSet[this.P2_2_TamaList.SelectedIndex].Tchikei2 = this.SaveDataEdit.IsNumericTextBox(this.P2_2_2_Tchikei2,
                                                                                                                                   this.SaveDataEdit.DataSet.TamaDataSet[this.P2_2_TamaList.SelectedIndex].Tchikei2,
-                                                                                                                                  (byte)5, (byte)0);
+                                                                                                                                  5, 0);
         }
         /********************************
          *  弾の地形適性３を変更
@@ -505,7 +505,7 @@ namespace solvinex
         {
             this.SaveDataEdit.DataSet.TamaDataSet[this.P2_2_TamaList.SelectedIndex].Tchikei3 = this.SaveDataEdit.IsNumericTextBox(this.P2_2_2_Tchikei3,
                                                                                                                                   this.SaveDataEdit.DataSet.TamaDataSet[this.P2_2_TamaList.SelectedIndex].Tchikei3,
-                                                                                                                                  (byte)5, (byte)0);
+                                                                                                                                  5, 0);
         }
         /********************************
          *  弾の地形適性４を変更
@@ -514,7 +514,7 @@ namespace solvinex
         {
             this.SaveDataEdit.DataSet.TamaDataSet[this.P2_2_TamaList.SelectedIndex].Tchikei4 = this.SaveDataEdit.IsNumericTextBox(this.P2_2_2_Tchikei4,
                                                                                                                                   this.SaveDataEdit.DataSet.TamaDataSet[this.P2_2_TamaList.SelectedIndex].Tchikei4,
-                                                                                                                                  (byte)5, (byte)0);
+                                                                                                                                  5, 0);
         }
         /********************************
          *  弾の特殊効果を変更
@@ -534,8 +534,8 @@ namespace solvinex
             // as 0.
             this.SaveDataEdit.DataSet.TamaDataSet[this.P2_2_TamaList.SelectedIndex].TokusyuLv = (byte)(this.SaveDataEdit.IsNumericTextBox(this.P2_2_2_TokusyuLv,
                                                                                                                                          this.SaveDataEdit.DataSet.TamaDataSet[this.P2_2_TamaList.SelectedIndex].TokusyuLv + 1,
-                                                                                                                                         (byte)3,
-                                                                                                                                         (byte)1) -1);
+                                                                                                                                         3,
+                                                                                                                                         1) -1);
         }
         /********************************
          *  弾の P属性を変更
@@ -573,7 +573,7 @@ namespace solvinex
         {
             // Material counts are bytes from 0 to 99, indexed by the selected material. A material
             // must be selected first.
-            SaveDataEdit.DataSet.Sozai[P2_3_SozaiList.SelectedIndex] = SaveDataEdit.IsNumericTextBox(P2_3_SozaiCount, SaveDataEdit.DataSet.Sozai[P2_3_SozaiList.SelectedIndex], (byte)99, (byte)0);
+            SaveDataEdit.DataSet.Sozai[P2_3_SozaiList.SelectedIndex] = SaveDataEdit.IsNumericTextBox(P2_3_SozaiCount, SaveDataEdit.DataSet.Sozai[P2_3_SozaiList.SelectedIndex], 99, 0);
         }
 
     }
