@@ -1,7 +1,5 @@
 #region Using directives
 
-using System;
-using System.Drawing;
 using System.Windows.Forms;
 
 #endregion
