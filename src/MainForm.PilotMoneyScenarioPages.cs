@@ -536,8 +536,7 @@ namespace solvinex
 		//「資金」系統の表示を制御する処理
 		void P4_1_Tab_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			int tabid = P4_1_Tab.SelectedIndex;
-			if (tabid == 0)
+			if (P4_1_Tab.SelectedIndex == 0)
 			{
 				P4_2.Visible = true;
 			}
@@ -579,8 +578,7 @@ namespace solvinex
 		//「熟練度」「ターン数」等の欄の表示を制御する処理
 		void P5_Tab_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			int tabid = P5_Tab.SelectedIndex;
-			if (tabid == 0)
+			if (P5_Tab.SelectedIndex == 0)
 			{
 				P5_1.Visible = true;
 			}

@@ -172,14 +172,13 @@ namespace solvinex
             SaveDataEdit.Autrun(6, P1_UnitList.SelectedIndex);
 
             // Kept before the reset, because SelectedIndex reads -1 once the next line runs.
-            int a;
-            a = P1_UnitList.SelectedIndex;
+            int selectedIndex = P1_UnitList.SelectedIndex;
 
             // Setting -1 and then the old index makes the list raise SelectedIndexChanged again,
             // so the panel reloads from the edited data. Assigning the same index alone would
             // raise no event. This pair recurs after every upgrade below.
             P1_UnitList.SelectedIndex = -1;
-            P1_UnitList.SelectedIndex = a;
+            P1_UnitList.SelectedIndex = selectedIndex;
 
 
         }
@@ -196,11 +195,10 @@ namespace solvinex
 
             SaveDataEdit.Autrun(0, P1_UnitList.SelectedIndex);
 
-            int a;
-            a = P1_UnitList.SelectedIndex;
+            int selectedIndex = P1_UnitList.SelectedIndex;
 
             P1_UnitList.SelectedIndex = -1;
-            P1_UnitList.SelectedIndex = a;
+            P1_UnitList.SelectedIndex = selectedIndex;
 
 
         }
@@ -217,11 +215,10 @@ namespace solvinex
             }
             SaveDataEdit.Autrun(1, P1_UnitList.SelectedIndex);
 
-            int a;
-            a = P1_UnitList.SelectedIndex;
+            int selectedIndex = P1_UnitList.SelectedIndex;
 
             P1_UnitList.SelectedIndex = -1;
-            P1_UnitList.SelectedIndex = a;
+            P1_UnitList.SelectedIndex = selectedIndex;
 
 
         }
@@ -238,11 +235,10 @@ namespace solvinex
             }
             SaveDataEdit.Autrun(2, P1_UnitList.SelectedIndex);
 
-            int a;
-            a = P1_UnitList.SelectedIndex;
+            int selectedIndex = P1_UnitList.SelectedIndex;
 
             P1_UnitList.SelectedIndex = -1;
-            P1_UnitList.SelectedIndex = a;
+            P1_UnitList.SelectedIndex = selectedIndex;
 
 
         }
@@ -259,11 +255,10 @@ namespace solvinex
             }
             SaveDataEdit.Autrun(3, P1_UnitList.SelectedIndex);
 
-            int a;
-            a = P1_UnitList.SelectedIndex;
+            int selectedIndex = P1_UnitList.SelectedIndex;
 
             P1_UnitList.SelectedIndex = -1;
-            P1_UnitList.SelectedIndex = a;
+            P1_UnitList.SelectedIndex = selectedIndex;
 
 
         }
@@ -280,11 +275,10 @@ namespace solvinex
             }
             SaveDataEdit.Autrun(4, P1_UnitList.SelectedIndex);
 
-            int a;
-            a = P1_UnitList.SelectedIndex;
+            int selectedIndex = P1_UnitList.SelectedIndex;
 
             P1_UnitList.SelectedIndex = -1;
-            P1_UnitList.SelectedIndex = a;
+            P1_UnitList.SelectedIndex = selectedIndex;
 
 
         }
@@ -301,11 +295,10 @@ namespace solvinex
             }
             SaveDataEdit.Autrun(5, P1_UnitList.SelectedIndex);
 
-            int a;
-            a = P1_UnitList.SelectedIndex;
+            int selectedIndex = P1_UnitList.SelectedIndex;
 
             P1_UnitList.SelectedIndex = -1;
-            P1_UnitList.SelectedIndex = a;
+            P1_UnitList.SelectedIndex = selectedIndex;
 
 
         }
@@ -321,11 +314,10 @@ namespace solvinex
             }
             SaveDataEdit.Autrun(6, P1_UnitList.SelectedIndex);
 
-            int a;
-            a = P1_UnitList.SelectedIndex;
+            int selectedIndex = P1_UnitList.SelectedIndex;
 
             P1_UnitList.SelectedIndex = -1;
-            P1_UnitList.SelectedIndex = a;
+            P1_UnitList.SelectedIndex = selectedIndex;
 
 
         }
@@ -350,11 +342,10 @@ namespace solvinex
 
             // This handler changes weapons, so the weapon list is reselected instead of the unit
             // list.
-            int a;
-            a = P2_1_KansouBukiList.SelectedIndex;
+            int selectedIndex = P2_1_KansouBukiList.SelectedIndex;
 
             P2_1_KansouBukiList.SelectedIndex = -1;
-            P2_1_KansouBukiList.SelectedIndex = a;
+            P2_1_KansouBukiList.SelectedIndex = selectedIndex;
 
 
         }
@@ -370,11 +361,10 @@ namespace solvinex
             }
             SaveDataEdit.Autrun(7, P1_UnitList.SelectedIndex);
 
-            int a;
-            a = P1_UnitList.SelectedIndex;
+            int selectedIndex = P1_UnitList.SelectedIndex;
 
             P1_UnitList.SelectedIndex = -1;
-            P1_UnitList.SelectedIndex = a;
+            P1_UnitList.SelectedIndex = selectedIndex;
 
 
         }
@@ -404,12 +394,10 @@ namespace solvinex
         }
 
 
-            int a;
-   
-            a = P1_UnitList.SelectedIndex;
+            int selectedIndex = P1_UnitList.SelectedIndex;
 
             P1_UnitList.SelectedIndex = -1;
-            P1_UnitList.SelectedIndex = a;
+            P1_UnitList.SelectedIndex = selectedIndex;
             Cursor = Cursors.Default;
 
 
@@ -427,11 +415,10 @@ namespace solvinex
                     SaveDataEdit.Autrun(0, i);
                 }
             }
-            int a;
-            a = P1_UnitList.SelectedIndex;
+            int selectedIndex = P1_UnitList.SelectedIndex;
 
             P1_UnitList.SelectedIndex = -1;
-            P1_UnitList.SelectedIndex = a;
+            P1_UnitList.SelectedIndex = selectedIndex;
             Cursor = Cursors.Default;
 
         }
@@ -448,11 +435,10 @@ namespace solvinex
                     SaveDataEdit.Autrun(1, i);
                 }
             }
-            int a;
-            a = P1_UnitList.SelectedIndex;
+            int selectedIndex = P1_UnitList.SelectedIndex;
 
             P1_UnitList.SelectedIndex = -1;
-            P1_UnitList.SelectedIndex = a;
+            P1_UnitList.SelectedIndex = selectedIndex;
 
 
             Cursor = Cursors.Default;
@@ -470,11 +456,10 @@ namespace solvinex
                     SaveDataEdit.Autrun(2, i);
                 }
             }
-            int a;
-            a = P1_UnitList.SelectedIndex;
+            int selectedIndex = P1_UnitList.SelectedIndex;
 
             P1_UnitList.SelectedIndex = -1;
-            P1_UnitList.SelectedIndex = a;
+            P1_UnitList.SelectedIndex = selectedIndex;
 
 
             Cursor = Cursors.Default;
@@ -492,11 +477,10 @@ namespace solvinex
                     SaveDataEdit.Autrun(3, i);
                 }
             }
-            int a;
-            a = P1_UnitList.SelectedIndex;
+            int selectedIndex = P1_UnitList.SelectedIndex;
 
             P1_UnitList.SelectedIndex = -1;
-            P1_UnitList.SelectedIndex = a;
+            P1_UnitList.SelectedIndex = selectedIndex;
 
 
             Cursor = Cursors.Default;
@@ -514,11 +498,10 @@ namespace solvinex
                     SaveDataEdit.Autrun(4, i);
                 }
             }
-            int a;
-            a = P1_UnitList.SelectedIndex;
+            int selectedIndex = P1_UnitList.SelectedIndex;
 
             P1_UnitList.SelectedIndex = -1;
-            P1_UnitList.SelectedIndex = a;
+            P1_UnitList.SelectedIndex = selectedIndex;
 
 
             Cursor = Cursors.Default;
@@ -536,11 +519,10 @@ namespace solvinex
                     SaveDataEdit.Autrun(5, i);
                 }
             }
-            int a;
-            a = P1_UnitList.SelectedIndex;
+            int selectedIndex = P1_UnitList.SelectedIndex;
 
             P1_UnitList.SelectedIndex = -1;
-            P1_UnitList.SelectedIndex = a;
+            P1_UnitList.SelectedIndex = selectedIndex;
 
 
             Cursor = Cursors.Default;
@@ -558,11 +540,10 @@ namespace solvinex
                     SaveDataEdit.Autrun(6, i);
                 }
             }
-            int a;
-            a = P1_UnitList.SelectedIndex;
+            int selectedIndex = P1_UnitList.SelectedIndex;
 
             P1_UnitList.SelectedIndex = -1;
-            P1_UnitList.SelectedIndex = a;
+            P1_UnitList.SelectedIndex = selectedIndex;
 
 
             Cursor = Cursors.Default;
@@ -584,11 +565,10 @@ namespace solvinex
                     SaveDataEdit.Autrun(30, i);
                 }
             }
-            int a;
-            a = P2_1_KansouBukiList.SelectedIndex;
+            int selectedIndex = P2_1_KansouBukiList.SelectedIndex;
 
             P2_1_KansouBukiList.SelectedIndex = -1;
-            P2_1_KansouBukiList.SelectedIndex = a;
+            P2_1_KansouBukiList.SelectedIndex = selectedIndex;
 
             Cursor = Cursors.Default;
         }
@@ -601,11 +581,10 @@ namespace solvinex
             // Code 31 is passed the selected weapon index and acts on that one weapon.
             SaveDataEdit.Autrun(31, P2_1_KansouBukiList.SelectedIndex);
 
-            int a;
-            a = P2_1_KansouBukiList.SelectedIndex;
+            int selectedIndex = P2_1_KansouBukiList.SelectedIndex;
 
             P2_1_KansouBukiList.SelectedIndex = -1;
-            P2_1_KansouBukiList.SelectedIndex = a;
+            P2_1_KansouBukiList.SelectedIndex = selectedIndex;
         }
         /// <summary>
         /// ユニット全10
@@ -615,11 +594,10 @@ namespace solvinex
             // Code 32 is passed 0 as its index. Afterwards the material list is reselected so it
             // shows the new values.
             SaveDataEdit.Autrun(32, 0);
-            int a;
-            a = P2_3_SozaiList.SelectedIndex;
+            int selectedIndex = P2_3_SozaiList.SelectedIndex;
 
             P2_3_SozaiList.SelectedIndex = -1;
-            P2_3_SozaiList.SelectedIndex = a;
+            P2_3_SozaiList.SelectedIndex = selectedIndex;
 
         }
         /// <summary>
@@ -630,11 +608,10 @@ namespace solvinex
             Cursor = Cursors.WaitCursor;
             // Code 8 is passed 0 as its index. Afterwards the unit list is reselected.
             SaveDataEdit.Autrun(8, 0);
-            int a;
-            a = P1_UnitList.SelectedIndex;
+            int selectedIndex = P1_UnitList.SelectedIndex;
 
             P1_UnitList.SelectedIndex = -1;
-            P1_UnitList.SelectedIndex = a;
+            P1_UnitList.SelectedIndex = selectedIndex;
 
             Cursor = Cursors.Default;
         }
@@ -682,11 +659,10 @@ namespace solvinex
             SaveDataEdit.Autrun(14, P3_PilotList.SelectedIndex);//能力
             SaveDataEdit.Autrun(15, P3_PilotList.SelectedIndex);//素質
 
-            int a;
-            a = P3_PilotList.SelectedIndex;
+            int selectedIndex = P3_PilotList.SelectedIndex;
 
             P3_PilotList.SelectedIndex = -1;
-            P3_PilotList.SelectedIndex = a;
+            P3_PilotList.SelectedIndex = selectedIndex;
 
 
         }
@@ -702,11 +678,10 @@ namespace solvinex
             }
             SaveDataEdit.Autrun(10, P3_PilotList.SelectedIndex);
 
-            int a;
-            a = P3_PilotList.SelectedIndex;
+            int selectedIndex = P3_PilotList.SelectedIndex;
 
             P3_PilotList.SelectedIndex = -1;
-            P3_PilotList.SelectedIndex = a;
+            P3_PilotList.SelectedIndex = selectedIndex;
 
 
         }
@@ -722,11 +697,10 @@ namespace solvinex
             }
             SaveDataEdit.Autrun(11, P3_PilotList.SelectedIndex);
 
-            int a;
-            a = P3_PilotList.SelectedIndex;
+            int selectedIndex = P3_PilotList.SelectedIndex;
 
             P3_PilotList.SelectedIndex = -1;
-            P3_PilotList.SelectedIndex = a;
+            P3_PilotList.SelectedIndex = selectedIndex;
 
 
         }
@@ -743,11 +717,10 @@ namespace solvinex
             }
             SaveDataEdit.Autrun(12, P3_PilotList.SelectedIndex);
 
-            int a;
-            a = P3_PilotList.SelectedIndex;
+            int selectedIndex = P3_PilotList.SelectedIndex;
 
             P3_PilotList.SelectedIndex = -1;
-            P3_PilotList.SelectedIndex = a;
+            P3_PilotList.SelectedIndex = selectedIndex;
 
 
         }
@@ -764,11 +737,10 @@ namespace solvinex
             }
             SaveDataEdit.Autrun(13, P3_PilotList.SelectedIndex);
 
-            int a;
-            a = P3_PilotList.SelectedIndex;
+            int selectedIndex = P3_PilotList.SelectedIndex;
 
             P3_PilotList.SelectedIndex = -1;
-            P3_PilotList.SelectedIndex = a;
+            P3_PilotList.SelectedIndex = selectedIndex;
 
 
         }
@@ -784,11 +756,10 @@ namespace solvinex
             }
             SaveDataEdit.Autrun(14, P3_PilotList.SelectedIndex);
 
-            int a;
-            a = P3_PilotList.SelectedIndex;
+            int selectedIndex = P3_PilotList.SelectedIndex;
 
             P3_PilotList.SelectedIndex = -1;
-            P3_PilotList.SelectedIndex = a;
+            P3_PilotList.SelectedIndex = selectedIndex;
 
 
         }
@@ -805,11 +776,10 @@ namespace solvinex
             }
             SaveDataEdit.Autrun(15, P3_PilotList.SelectedIndex);
 
-            int a;
-            a = P3_PilotList.SelectedIndex;
+            int selectedIndex = P3_PilotList.SelectedIndex;
 
             P3_PilotList.SelectedIndex = -1;
-            P3_PilotList.SelectedIndex = a;
+            P3_PilotList.SelectedIndex = selectedIndex;
 
 
         }
@@ -833,11 +803,10 @@ namespace solvinex
                 SaveDataEdit.Autrun(15, i);
             }
         }
-            int a;
-            a = P3_PilotList.SelectedIndex;
+            int selectedIndex = P3_PilotList.SelectedIndex;
 
             P3_PilotList.SelectedIndex = -1;
-            P3_PilotList.SelectedIndex = a;
+            P3_PilotList.SelectedIndex = selectedIndex;
             Cursor = Cursors.Default;
         }
         /// <summary>
@@ -858,11 +827,10 @@ namespace solvinex
             }
         }
 
-            int a;
-            a = P3_PilotList.SelectedIndex;
+            int selectedIndex = P3_PilotList.SelectedIndex;
 
             P3_PilotList.SelectedIndex = -1;
-            P3_PilotList.SelectedIndex = a;
+            P3_PilotList.SelectedIndex = selectedIndex;
 
 		Cursor = Cursors.Default ;
 
@@ -881,11 +849,10 @@ namespace solvinex
                 }
             }
 
-            int a;
-            a = P3_PilotList.SelectedIndex;
+            int selectedIndex = P3_PilotList.SelectedIndex;
 
             P3_PilotList.SelectedIndex = -1;
-            P3_PilotList.SelectedIndex = a;
+            P3_PilotList.SelectedIndex = selectedIndex;
 
             Cursor = Cursors.Default;
         }
@@ -902,11 +869,10 @@ namespace solvinex
                     SaveDataEdit.Autrun(12, i);
                 }
             }
-            int a;
-            a = P3_PilotList.SelectedIndex;
+            int selectedIndex = P3_PilotList.SelectedIndex;
 
             P3_PilotList.SelectedIndex = -1;
-            P3_PilotList.SelectedIndex = a;
+            P3_PilotList.SelectedIndex = selectedIndex;
 
             Cursor = Cursors.Default;
         }
@@ -927,11 +893,10 @@ namespace solvinex
                 SaveDataEdit.Autrun(13, i);
             }
         }
-            int a;
-            a = P3_PilotList.SelectedIndex;
+            int selectedIndex = P3_PilotList.SelectedIndex;
 
             P3_PilotList.SelectedIndex = -1;
-            P3_PilotList.SelectedIndex = a;
+            P3_PilotList.SelectedIndex = selectedIndex;
 
 		Cursor = Cursors.Default ;
         }
@@ -953,11 +918,10 @@ namespace solvinex
             }
         }
 
-            int a;
-            a = P3_PilotList.SelectedIndex;
+            int selectedIndex = P3_PilotList.SelectedIndex;
 
             P3_PilotList.SelectedIndex = -1;
-            P3_PilotList.SelectedIndex = a;
+            P3_PilotList.SelectedIndex = selectedIndex;
 
 		Cursor = Cursors.Default ;
         }
@@ -975,11 +939,10 @@ namespace solvinex
                 }
             }
 
-            int a;
-            a = P3_PilotList.SelectedIndex;
+            int selectedIndex = P3_PilotList.SelectedIndex;
 
             P3_PilotList.SelectedIndex = -1;
-            P3_PilotList.SelectedIndex = a;
+            P3_PilotList.SelectedIndex = selectedIndex;
 
             Cursor = Cursors.Default;
         }
@@ -994,10 +957,9 @@ namespace solvinex
             // parts list is reselected to show the result.
             SaveDataEdit.Autrun(20, 0);
             SaveDataEdit.Autrun(21, 0);
-            // The 0 set here is overwritten at once by the current selection.
-            int a=0;	a = P4_2_PartsList.SelectedIndex ;
+            int selectedIndex = P4_2_PartsList.SelectedIndex;
     P4_2_PartsList.SelectedIndex = -1 ;
-    P4_2_PartsList.SelectedIndex = a ;
+    P4_2_PartsList.SelectedIndex = selectedIndex;
 
     Cursor = Cursors.Default;
         }  
@@ -1020,9 +982,9 @@ namespace solvinex
         {
             Cursor = Cursors.WaitCursor;
             SaveDataEdit.Autrun(21, 0);
-            int a = 0; a = P4_2_PartsList.SelectedIndex;
+            int selectedIndex = P4_2_PartsList.SelectedIndex;
             P4_2_PartsList.SelectedIndex = -1;
-            P4_2_PartsList.SelectedIndex = a;
+            P4_2_PartsList.SelectedIndex = selectedIndex;
 
             Cursor = Cursors.Default;
         }
