@@ -79,7 +79,7 @@ namespace solvinex
             sysDataEnable[13] = false;
             sysDataEnable[14] = false;
 
-            // 제목탭 컨트롤을 조정
+            // タイトルタブのコントロールを調整
             AboutPanel.Left = MainTab.DisplayRectangle.Left;
             // Overlays the page area of MainTab in form coordinates. The Left omits MainTab.Left,
             // which is 0 here.

@@ -589,7 +589,7 @@ namespace solvinex
         /// <summary>
         /// ユニット全10
         /// </summary>
-        void AutoRun_AUnit10_Click(object sender, EventArgs e)//研究データ素材ضライブラリ
+        void AutoRun_AUnit10_Click(object sender, EventArgs e)//研究データ素材ライブラリ
         {
             // Code 32 is passed 0 as its index. Afterwards the material list is reselected so it
             // shows the new values.
