@@ -682,7 +682,8 @@ namespace solvinex
 		void P5_1_AllBGMOff_CheckedChanged(object sender, EventArgs e)
 		{
 			// A stored 2 is left as it is: the handler returns before writing, so the checkbox can
-			// never turn a 2 into 0 or 1. The same guard opens every flag handler below.
+			// never turn a 2 into 0 or 1. The same guard opens the Special15 handler below and the
+			// system collection-flag handlers.
 			if (SaveDataEdit.DataSet.AllBGMOff ==2)
 			{
 				//変更しない
